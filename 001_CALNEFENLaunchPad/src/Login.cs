@@ -8,6 +8,8 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Windows.Forms;
 using CALNEFEN.Shared;
+using Deployment = CALNEFEN.Shared.Deployment;
+using Session = CALNEFEN.Shared.Session;
 
 namespace CALNEFEN.LaunchPad
 {
@@ -48,7 +50,7 @@ namespace CALNEFEN.LaunchPad
       Close();
     }
 
-    private void ChangeSetting(string Setting, string Val)
+    internal static void ChangeSetting(string Setting, string Val)
     {
       Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
       if (Array.IndexOf(config.AppSettings.Settings.AllKeys, Setting) < 0)
@@ -174,7 +176,7 @@ namespace CALNEFEN.LaunchPad
     private Deployment.dsdReleaseDetails ChooseRelease()
     {
       Deployment.API api = new Deployment.API(true, Program.GetServerList());
-      Deployment.dsdAvailableReleases availRelease = api.GetAvailableReleases(_token);
+      Deployment.dsdAvailableReleases availRelease = _availReleases = api.GetAvailableReleases(_token);
 
       SelectRelease dlg = new SelectRelease();
       int releaseCount = dlg.LoadReleases(availRelease);

@@ -17,9 +17,14 @@ namespace CALNEFEN.LaunchPad
       }
       catch { }
 
+      if (new EULA().ShowDialog() != DialogResult.OK)
+        return;
+
       Login login = new Login();
       if (args.Length != 3)
         Application.Run(login);
+      else
+        login.LoginBrokerageUser(args[0], args[1], args[2]);
     }
 
     public static string[] GetServerList()

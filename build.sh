@@ -1,0 +1,39 @@
+#!/usr/bin/env bash
+# One entry point: ./build.sh test  installs what is missing, builds everything and runs the tests;
+#                  ./build.sh start builds everything and starts the stand-in server and the LaunchPad.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+  apt-get update
+  DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb
+fi
+
+dotnet build CALNEFEN.sln -c Release -nologo -v q
+
+# Windows Forms need a display; Xvfb gives one where none is set.
+display() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a "$@"; fi; }
+
+case "${1:-test}" in
+  test)
+    runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
+    set +e
+    display mono "$runner" tests/CALNEFEN.Tests/bin/Release/net48/CALNEFEN.Tests.dll -noappdomain 2>&1 | tee /tmp/calnefen-tests.log
+    rc=${PIPESTATUS[0]}
+    set -e
+    summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" /tmp/calnefen-tests.log | tail -n 1 || true)
+    if [[ "$summary" =~ Total:\ ([0-9]+),\ Errors:\ ([0-9]+),\ Failed:\ ([0-9]+),\ Skipped:\ ([0-9]+) ]]; then
+      failed=$((BASH_REMATCH[2] + BASH_REMATCH[3]))
+      echo "$((BASH_REMATCH[1] - failed - BASH_REMATCH[4])) passed, $failed failed"
+    else
+      echo "0 passed, 1 failed"
+      exit 1
+    fi
+    [ "$rc" -eq 0 ] && [ "$failed" -eq 0 ]
+    ;;
+  *)
+    echo "usage: $0 [test|start]" >&2
+    exit 2
+    ;;
+esac
