@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,7 +18,7 @@ namespace CALNEFEN.Tests
             short id = 1;
             foreach (string[] props in processorProperties)
             {
-                dsdQueueInfo.QueueProcessorRow qp = ds.QueueProcessor.NewQueueProcessorRow();
+                dsdQueueInfo.QueueProcessorRow qp = (dsdQueueInfo.QueueProcessorRow)ds.QueueProcessor.NewRow();
                 qp.QueueID = queueID;
                 qp.ExecuteOrder = id++;
                 ds.QueueProcessor.Rows.Add(qp);
@@ -37,9 +38,9 @@ namespace CALNEFEN.Tests
 
             DataSetUtility.MergeTables(ref table, update.Queue, MergeType.MergeExclusive, null);
 
-            Assert.Equal(1, orig.Queue.Count);
-            Assert.Equal("new", orig.Queue[0].Name);
-            dsdQueueInfo.QueueProcessorRow[] processors = orig.Queue[0].GetQueueProcessorRows();
+            Assert.Equal(1, orig.Queue.Rows.Count);
+            Assert.Equal("new", orig.Queue.First().Name);
+            dsdQueueInfo.QueueProcessorRow[] processors = orig.Queue.First().GetQueueProcessorRows();
             Assert.Single(processors);
             dsdQueueInfo.QueueProcessorPropertyRow[] props = processors[0].GetQueueProcessorPropertyRows();
             Assert.Single(props);
@@ -68,33 +69,33 @@ namespace CALNEFEN.Tests
         {
             dsdQueueInfo orig = Queues(4, "old");
             dsdQueueInfo update = Queues(4, "new");
-            update.Queue[0].Description = "changed";
+            update.Queue.First().Description = "changed";
             dsdQueueInfo.QueueDataTable table = orig.Queue;
             List<DataColumn> onlyName = new List<DataColumn> { update.Queue.NameColumn };
 
             DataSetUtility.MergeTables(ref table, update.Queue, MergeType.MergeInclusive, onlyName);
-            Assert.Equal("new", orig.Queue[0].Name);
-            Assert.Equal("", orig.Queue[0].Description);
+            Assert.Equal("new", orig.Queue.First().Name);
+            Assert.Equal("", orig.Queue.First().Description);
 
             // Exclusive leaves a column only when both tables' columns are listed.
-            update.Queue[0].Name = "newer";
+            update.Queue.First().Name = "newer";
             onlyName.Add(orig.Queue.NameColumn);
             DataSetUtility.MergeTables(ref table, update.Queue, MergeType.MergeExclusive, onlyName);
-            Assert.Equal("new", orig.Queue[0].Name);
-            Assert.Equal("changed", orig.Queue[0].Description);
+            Assert.Equal("new", orig.Queue.First().Name);
+            Assert.Equal("changed", orig.Queue.First().Description);
         }
 
         [Fact]
         public void SetIDValuesCopiesTheReadOnlyKeyAndMarksTheRowModified()
         {
             dsdQueueInfo local = new dsdQueueInfo();
-            dsdQueueInfo.QueueRow row = local.Queue.NewQueueRow();
+            dsdQueueInfo.QueueRow row = (dsdQueueInfo.QueueRow)local.Queue.NewRow();
             row.Name = "pending";
             local.Queue.Rows.Add(row);
             Assert.True(row.QueueID < 0);
             dsdQueueInfo saved = Queues(12, "pending");
 
-            DataSetUtility.SetIDValues(ref row, saved.Queue[0]);
+            DataSetUtility.SetIDValues(ref row, saved.Queue.First());
 
             Assert.Equal(12, row.QueueID);
             Assert.True(local.Queue.QueueIDColumn.ReadOnly);

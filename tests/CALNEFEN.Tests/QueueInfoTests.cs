@@ -1,3 +1,4 @@
+using System.Linq;
 using CALNEFEN.Shared.Queue;
 using Xunit;
 
@@ -26,20 +27,20 @@ namespace CALNEFEN.Tests
         public void RowAccessorsFollowTheRelations()
         {
             dsdQueueInfo ds = Filled();
-            dsdQueueInfo.QueueProcessorRow qp = ds.QueueProcessor[0];
+            dsdQueueInfo.QueueProcessorRow qp = ds.QueueProcessor.First();
             Assert.Equal("orders", qp.QueueRow.Name);
             Assert.Equal("Import.Processor", qp.ProcessorRow.ClassName);
             Assert.Equal(2, qp.GetQueueProcessorPropertyRows().Length);
-            dsdQueueInfo.QueueListenerRow ql = ds.Queue[0].GetQueueListenerRows()[0];
+            dsdQueueInfo.QueueListenerRow ql = ds.Queue.First().GetQueueListenerRows()[0];
             Assert.Equal("often", ql.ScheduleRow.Name);
             Assert.Equal("Watch.Listener", ql.ListenerRow.ClassName);
-            Assert.Equal("pool", ds.ThreadPool[0].Name);
+            Assert.Equal("pool", ds.ThreadPool.First().Name);
         }
 
         [Fact]
         public void GetProcessorPropertyFindsByNameAndGivesEmptyForMissing()
         {
-            dsdQueueInfo.QueueProcessorRow qp = Filled().QueueProcessor[0];
+            dsdQueueInfo.QueueProcessorRow qp = Filled().QueueProcessor.First();
             Assert.Equal("in", qp.GetProcessorProperty("Folder"));
             Assert.Equal("quoted", qp.GetProcessorProperty("O'Brien"));
             Assert.Equal("", qp.GetProcessorProperty("Missing"));
@@ -48,7 +49,7 @@ namespace CALNEFEN.Tests
         [Fact]
         public void GetListenerPropertyFindsByNameAndGivesEmptyForMissing()
         {
-            dsdQueueInfo.QueueListenerRow ql = Filled().QueueListener[0];
+            dsdQueueInfo.QueueListenerRow ql = Filled().QueueListener.First();
             Assert.Equal("*.xml", ql.GetListenerProperty("Mask"));
             Assert.Equal("quoted", ql.GetListenerProperty("it's"));
             Assert.Equal("", ql.GetListenerProperty("Missing"));

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.IO;
 using System.Data;
@@ -51,13 +52,13 @@ namespace CALNEFEN.Tests
             ms.Position = 0;
             dsdReleaseDetails back = (dsdReleaseDetails)dcs.ReadObject(ms);
 
-            Assert.Equal(1, back.Release.Count);
+            Assert.Equal(1, back.Release.Rows.Count);
             dsdReleaseDetails.ReleaseModuleRow[] modules = back.Release[0].GetReleaseModuleRows();
             Assert.Equal(2, modules.Length);
-            Assert.Equal("App", back.ReleaseModule[0].ReleaseRow.Name);
-            Assert.Equal(DataRowState.Unchanged, back.ReleaseModule[0].RowState);
-            Assert.Equal(DataRowState.Added, back.ReleaseModule[1].RowState);
-            Assert.True(back.ReleaseModule[1].IsCompressed);
+            Assert.Equal("App", back.ReleaseModule.First().ReleaseRow.Name);
+            Assert.Equal(DataRowState.Unchanged, back.ReleaseModule.First().RowState);
+            Assert.Equal(DataRowState.Added, back.ReleaseModule.Last().RowState);
+            Assert.True(back.ReleaseModule.Last().IsCompressed);
         }
     }
 }

@@ -1,20 +1,19 @@
 #pragma warning disable 1591
 
 namespace CALNEFEN.Shared.Deployment {
+    using System.Data;
 
     /// <summary>
     ///A release, the modules that make it up (ReleaseModuleCheckTypeID: 1 version, 2 date, 3 checksum)
     ///and the cluster servers that serve it.
     ///</summary>
-    [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class dsdReleaseDetails : global::System.Data.DataSet {
+    public partial class dsdReleaseDetails : DataSet {
 
         private ReleaseDataTable tableRelease;
         private ReleaseModuleDataTable tableReleaseModule;
         private ClusterServerDataTable tableClusterServer;
-        private global::System.Data.DataRelation relationReleaseReleaseModule;
 
         public dsdReleaseDetails() {
             this.BeginInit();
@@ -22,32 +21,18 @@ namespace CALNEFEN.Shared.Deployment {
             this.EndInit();
         }
 
-        public ReleaseDataTable Release {
-            get {
-                return this.tableRelease;
-            }
-        }
+        public ReleaseDataTable Release { get { return this.tableRelease; } }
+        public ReleaseModuleDataTable ReleaseModule { get { return this.tableReleaseModule; } }
+        public ClusterServerDataTable ClusterServer { get { return this.tableClusterServer; } }
 
-        public ReleaseModuleDataTable ReleaseModule {
-            get {
-                return this.tableReleaseModule;
-            }
-        }
-
-        public ClusterServerDataTable ClusterServer {
-            get {
-                return this.tableClusterServer;
-            }
-        }
-
-        public override global::System.Data.DataSet Clone() {
+        public override DataSet Clone() {
             dsdReleaseDetails cln = ((dsdReleaseDetails)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
-            this.ReadXml(reader, global::System.Data.XmlReadMode.IgnoreSchema);
+            this.ReadXml(reader, XmlReadMode.IgnoreSchema);
         }
 
         internal void InitVars() {
@@ -63,35 +48,22 @@ namespace CALNEFEN.Shared.Deployment {
             if ((this.tableClusterServer != null)) {
                 this.tableClusterServer.InitVars();
             }
-            this.relationReleaseReleaseModule = this.Relations["ReleaseReleaseModule"];
         }
 
         private void InitClass() {
             this.DataSetName = "dsdReleaseDetails";
-            this.Namespace = "http://tempuri.org/dsdReleaseDetails.xsd";
-            this.EnforceConstraints = true;
             this.tableRelease = new ReleaseDataTable();
             base.Tables.Add(this.tableRelease);
             this.tableReleaseModule = new ReleaseModuleDataTable();
             base.Tables.Add(this.tableReleaseModule);
             this.tableClusterServer = new ClusterServerDataTable();
             base.Tables.Add(this.tableClusterServer);
-            this.relationReleaseReleaseModule = new global::System.Data.DataRelation("ReleaseReleaseModule", new global::System.Data.DataColumn[] {
-                        this.tableRelease.ReleaseIDColumn}, new global::System.Data.DataColumn[] {
-                        this.tableReleaseModule.ReleaseIDColumn}, false);
-            this.Relations.Add(this.relationReleaseReleaseModule);
+            this.Relations.Add("ReleaseReleaseModule", this.tableRelease.ReleaseIDColumn, this.tableReleaseModule.ReleaseIDColumn, false);
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ReleaseDataTable : global::System.Data.TypedTableBase<ReleaseRow> {
+        public class ReleaseDataTable : TypedTableBase<ReleaseRow> {
 
-            private global::System.Data.DataColumn columnReleaseID;
-            private global::System.Data.DataColumn columnReleaseTypeID;
-            private global::System.Data.DataColumn columnName;
-            private global::System.Data.DataColumn columnMajor;
-            private global::System.Data.DataColumn columnMinor;
-            private global::System.Data.DataColumn columnRevision;
-            private global::System.Data.DataColumn columnIISRootPath;
+            private DataColumn columnReleaseID, columnReleaseTypeID, columnName, columnMajor, columnMinor, columnRevision, columnIISRootPath;
 
             public ReleaseDataTable() {
                 this.TableName = "Release";
@@ -100,69 +72,23 @@ namespace CALNEFEN.Shared.Deployment {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn ReleaseIDColumn {
-                get {
-                    return this.columnReleaseID;
-                }
-            }
+            public DataColumn ReleaseIDColumn { get { return this.columnReleaseID; } }
+            public DataColumn ReleaseTypeIDColumn { get { return this.columnReleaseTypeID; } }
+            public DataColumn NameColumn { get { return this.columnName; } }
+            public DataColumn MajorColumn { get { return this.columnMajor; } }
+            public DataColumn MinorColumn { get { return this.columnMinor; } }
+            public DataColumn RevisionColumn { get { return this.columnRevision; } }
+            public DataColumn IISRootPathColumn { get { return this.columnIISRootPath; } }
 
-            public global::System.Data.DataColumn ReleaseTypeIDColumn {
-                get {
-                    return this.columnReleaseTypeID;
-                }
-            }
+            public ReleaseRow this[int index] { get { return ((ReleaseRow)(this.Rows[index])); } }
 
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-
-            public global::System.Data.DataColumn MajorColumn {
-                get {
-                    return this.columnMajor;
-                }
-            }
-
-            public global::System.Data.DataColumn MinorColumn {
-                get {
-                    return this.columnMinor;
-                }
-            }
-
-            public global::System.Data.DataColumn RevisionColumn {
-                get {
-                    return this.columnRevision;
-                }
-            }
-
-            public global::System.Data.DataColumn IISRootPathColumn {
-                get {
-                    return this.columnIISRootPath;
-                }
-            }
-
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ReleaseRow this[int index] {
-                get {
-                    return ((ReleaseRow)(this.Rows[index]));
-                }
-            }
-
-            public override global::System.Data.DataTable Clone() {
+            public override DataTable Clone() {
                 ReleaseDataTable cln = ((ReleaseDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ReleaseDataTable();
-            }
+            protected override DataTable CreateInstance() { return new ReleaseDataTable(); }
 
             internal void InitVars() {
                 this.columnReleaseID = base.Columns["ReleaseID"];
@@ -175,53 +101,24 @@ namespace CALNEFEN.Shared.Deployment {
             }
 
             private void InitClass() {
-                this.columnReleaseID = new global::System.Data.DataColumn("ReleaseID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReleaseID);
-                this.columnReleaseTypeID = new global::System.Data.DataColumn("ReleaseTypeID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReleaseTypeID);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.columnMajor = new global::System.Data.DataColumn("Major", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMajor);
-                this.columnMinor = new global::System.Data.DataColumn("Minor", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMinor);
-                this.columnRevision = new global::System.Data.DataColumn("Revision", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRevision);
-                this.columnIISRootPath = new global::System.Data.DataColumn("IISRootPath", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIISRootPath);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("ReleaseKey", new global::System.Data.DataColumn[] {
-                            this.columnReleaseID}, true));
-                this.columnReleaseID.AllowDBNull = false;
-                this.columnReleaseTypeID.AllowDBNull = false;
+                this.columnReleaseID = base.Columns.Add("ReleaseID", typeof(long));
+                this.columnReleaseTypeID = base.Columns.Add("ReleaseTypeID", typeof(int));
+                this.columnName = base.Columns.Add("Name", typeof(string));
+                this.columnMajor = base.Columns.Add("Major", typeof(int));
+                this.columnMinor = base.Columns.Add("Minor", typeof(int));
+                this.columnRevision = base.Columns.Add("Revision", typeof(int));
+                this.columnIISRootPath = base.Columns.Add("IISRootPath", typeof(string));
+                this.Constraints.Add(new UniqueConstraint(new DataColumn[] { this.columnReleaseID }, true));
             }
 
-            public ReleaseRow NewReleaseRow() {
-                return ((ReleaseRow)(this.NewRow()));
-            }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ReleaseRow(builder); }
 
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ReleaseRow(builder);
-            }
-
-            protected override global::System.Type GetRowType() {
-                return typeof(ReleaseRow);
-            }
+            protected override global::System.Type GetRowType() { return typeof(ReleaseRow); }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ReleaseModuleDataTable : global::System.Data.TypedTableBase<ReleaseModuleRow> {
+        public class ReleaseModuleDataTable : TypedTableBase<ReleaseModuleRow> {
 
-            private global::System.Data.DataColumn columnReleaseModuleID;
-            private global::System.Data.DataColumn columnReleaseID;
-            private global::System.Data.DataColumn columnFilename;
-            private global::System.Data.DataColumn columnDescription;
-            private global::System.Data.DataColumn columnVersion;
-            private global::System.Data.DataColumn columnChecksum;
-            private global::System.Data.DataColumn columnCreationDateTime;
-            private global::System.Data.DataColumn columnSizeInBytes;
-            private global::System.Data.DataColumn columnReleaseModuleCheckTypeID;
-            private global::System.Data.DataColumn columnIsLaunchFile;
-            private global::System.Data.DataColumn columnIsCompressed;
+            private DataColumn columnReleaseModuleID, columnReleaseID, columnFilename, columnDescription, columnVersion, columnChecksum, columnCreationDateTime, columnSizeInBytes, columnReleaseModuleCheckTypeID, columnIsLaunchFile, columnIsCompressed;
 
             public ReleaseModuleDataTable() {
                 this.TableName = "ReleaseModule";
@@ -230,93 +127,25 @@ namespace CALNEFEN.Shared.Deployment {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn ReleaseModuleIDColumn {
-                get {
-                    return this.columnReleaseModuleID;
-                }
-            }
+            public DataColumn ReleaseModuleIDColumn { get { return this.columnReleaseModuleID; } }
+            public DataColumn ReleaseIDColumn { get { return this.columnReleaseID; } }
+            public DataColumn FilenameColumn { get { return this.columnFilename; } }
+            public DataColumn DescriptionColumn { get { return this.columnDescription; } }
+            public DataColumn VersionColumn { get { return this.columnVersion; } }
+            public DataColumn ChecksumColumn { get { return this.columnChecksum; } }
+            public DataColumn CreationDateTimeColumn { get { return this.columnCreationDateTime; } }
+            public DataColumn SizeInBytesColumn { get { return this.columnSizeInBytes; } }
+            public DataColumn ReleaseModuleCheckTypeIDColumn { get { return this.columnReleaseModuleCheckTypeID; } }
+            public DataColumn IsLaunchFileColumn { get { return this.columnIsLaunchFile; } }
+            public DataColumn IsCompressedColumn { get { return this.columnIsCompressed; } }
 
-            public global::System.Data.DataColumn ReleaseIDColumn {
-                get {
-                    return this.columnReleaseID;
-                }
-            }
-
-            public global::System.Data.DataColumn FilenameColumn {
-                get {
-                    return this.columnFilename;
-                }
-            }
-
-            public global::System.Data.DataColumn DescriptionColumn {
-                get {
-                    return this.columnDescription;
-                }
-            }
-
-            public global::System.Data.DataColumn VersionColumn {
-                get {
-                    return this.columnVersion;
-                }
-            }
-
-            public global::System.Data.DataColumn ChecksumColumn {
-                get {
-                    return this.columnChecksum;
-                }
-            }
-
-            public global::System.Data.DataColumn CreationDateTimeColumn {
-                get {
-                    return this.columnCreationDateTime;
-                }
-            }
-
-            public global::System.Data.DataColumn SizeInBytesColumn {
-                get {
-                    return this.columnSizeInBytes;
-                }
-            }
-
-            public global::System.Data.DataColumn ReleaseModuleCheckTypeIDColumn {
-                get {
-                    return this.columnReleaseModuleCheckTypeID;
-                }
-            }
-
-            public global::System.Data.DataColumn IsLaunchFileColumn {
-                get {
-                    return this.columnIsLaunchFile;
-                }
-            }
-
-            public global::System.Data.DataColumn IsCompressedColumn {
-                get {
-                    return this.columnIsCompressed;
-                }
-            }
-
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ReleaseModuleRow this[int index] {
-                get {
-                    return ((ReleaseModuleRow)(this.Rows[index]));
-                }
-            }
-
-            public override global::System.Data.DataTable Clone() {
+            public override DataTable Clone() {
                 ReleaseModuleDataTable cln = ((ReleaseModuleDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ReleaseModuleDataTable();
-            }
+            protected override DataTable CreateInstance() { return new ReleaseModuleDataTable(); }
 
             internal void InitVars() {
                 this.columnReleaseModuleID = base.Columns["ReleaseModuleID"];
@@ -333,53 +162,28 @@ namespace CALNEFEN.Shared.Deployment {
             }
 
             private void InitClass() {
-                this.columnReleaseModuleID = new global::System.Data.DataColumn("ReleaseModuleID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReleaseModuleID);
-                this.columnReleaseID = new global::System.Data.DataColumn("ReleaseID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReleaseID);
-                this.columnFilename = new global::System.Data.DataColumn("Filename", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFilename);
-                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDescription);
-                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVersion);
-                this.columnChecksum = new global::System.Data.DataColumn("Checksum", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChecksum);
-                this.columnCreationDateTime = new global::System.Data.DataColumn("CreationDateTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCreationDateTime);
-                this.columnSizeInBytes = new global::System.Data.DataColumn("SizeInBytes", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSizeInBytes);
-                this.columnReleaseModuleCheckTypeID = new global::System.Data.DataColumn("ReleaseModuleCheckTypeID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReleaseModuleCheckTypeID);
-                this.columnIsLaunchFile = new global::System.Data.DataColumn("IsLaunchFile", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsLaunchFile);
-                this.columnIsCompressed = new global::System.Data.DataColumn("IsCompressed", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsCompressed);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("ReleaseModuleKey", new global::System.Data.DataColumn[] {
-                            this.columnReleaseModuleID}, true));
-                this.columnReleaseModuleID.AllowDBNull = false;
-                this.columnReleaseID.AllowDBNull = false;
+                this.columnReleaseModuleID = base.Columns.Add("ReleaseModuleID", typeof(long));
+                this.columnReleaseID = base.Columns.Add("ReleaseID", typeof(long));
+                this.columnFilename = base.Columns.Add("Filename", typeof(string));
+                this.columnDescription = base.Columns.Add("Description", typeof(string));
+                this.columnVersion = base.Columns.Add("Version", typeof(string));
+                this.columnChecksum = base.Columns.Add("Checksum", typeof(string));
+                this.columnCreationDateTime = base.Columns.Add("CreationDateTime", typeof(global::System.DateTime));
+                this.columnSizeInBytes = base.Columns.Add("SizeInBytes", typeof(long));
+                this.columnReleaseModuleCheckTypeID = base.Columns.Add("ReleaseModuleCheckTypeID", typeof(int));
+                this.columnIsLaunchFile = base.Columns.Add("IsLaunchFile", typeof(bool));
+                this.columnIsCompressed = base.Columns.Add("IsCompressed", typeof(bool));
+                this.Constraints.Add(new UniqueConstraint(new DataColumn[] { this.columnReleaseModuleID }, true));
             }
 
-            public ReleaseModuleRow NewReleaseModuleRow() {
-                return ((ReleaseModuleRow)(this.NewRow()));
-            }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ReleaseModuleRow(builder); }
 
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ReleaseModuleRow(builder);
-            }
-
-            protected override global::System.Type GetRowType() {
-                return typeof(ReleaseModuleRow);
-            }
+            protected override global::System.Type GetRowType() { return typeof(ReleaseModuleRow); }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ClusterServerDataTable : global::System.Data.TypedTableBase<ClusterServerRow> {
+        public class ClusterServerDataTable : TypedTableBase<ClusterServerRow> {
 
-            private global::System.Data.DataColumn columnClusterServerID;
-            private global::System.Data.DataColumn columnReleaseID;
-            private global::System.Data.DataColumn columnURI;
+            private DataColumn columnClusterServerID, columnReleaseID, columnURI;
 
             public ClusterServerDataTable() {
                 this.TableName = "ClusterServer";
@@ -388,45 +192,17 @@ namespace CALNEFEN.Shared.Deployment {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn ClusterServerIDColumn {
-                get {
-                    return this.columnClusterServerID;
-                }
-            }
+            public DataColumn ClusterServerIDColumn { get { return this.columnClusterServerID; } }
+            public DataColumn ReleaseIDColumn { get { return this.columnReleaseID; } }
+            public DataColumn URIColumn { get { return this.columnURI; } }
 
-            public global::System.Data.DataColumn ReleaseIDColumn {
-                get {
-                    return this.columnReleaseID;
-                }
-            }
-
-            public global::System.Data.DataColumn URIColumn {
-                get {
-                    return this.columnURI;
-                }
-            }
-
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ClusterServerRow this[int index] {
-                get {
-                    return ((ClusterServerRow)(this.Rows[index]));
-                }
-            }
-
-            public override global::System.Data.DataTable Clone() {
+            public override DataTable Clone() {
                 ClusterServerDataTable cln = ((ClusterServerDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ClusterServerDataTable();
-            }
+            protected override DataTable CreateInstance() { return new ClusterServerDataTable(); }
 
             internal void InitVars() {
                 this.columnClusterServerID = base.Columns["ClusterServerID"];
@@ -435,268 +211,154 @@ namespace CALNEFEN.Shared.Deployment {
             }
 
             private void InitClass() {
-                this.columnClusterServerID = new global::System.Data.DataColumn("ClusterServerID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnClusterServerID);
-                this.columnReleaseID = new global::System.Data.DataColumn("ReleaseID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReleaseID);
-                this.columnURI = new global::System.Data.DataColumn("URI", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnURI);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("ClusterServerKey", new global::System.Data.DataColumn[] {
-                            this.columnClusterServerID}, true));
-                this.columnClusterServerID.AllowDBNull = false;
-                this.columnReleaseID.AllowDBNull = false;
+                this.columnClusterServerID = base.Columns.Add("ClusterServerID", typeof(long));
+                this.columnReleaseID = base.Columns.Add("ReleaseID", typeof(long));
+                this.columnURI = base.Columns.Add("URI", typeof(string));
+                this.Constraints.Add(new UniqueConstraint(new DataColumn[] { this.columnClusterServerID }, true));
             }
 
-            public ClusterServerRow NewClusterServerRow() {
-                return ((ClusterServerRow)(this.NewRow()));
-            }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ClusterServerRow(builder); }
 
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ClusterServerRow(builder);
-            }
-
-            protected override global::System.Type GetRowType() {
-                return typeof(ClusterServerRow);
-            }
+            protected override global::System.Type GetRowType() { return typeof(ClusterServerRow); }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ReleaseRow : global::System.Data.DataRow {
+        public class ReleaseRow : DataRow {
 
             private ReleaseDataTable tableRelease;
 
-            internal ReleaseRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
+            internal ReleaseRow(DataRowBuilder rb) : base(rb) {
                 this.tableRelease = ((ReleaseDataTable)(this.Table));
             }
 
             public long ReleaseID {
-                get {
-                    return ((long)(this[this.tableRelease.ReleaseIDColumn]));
-                }
-                set {
-                    this[this.tableRelease.ReleaseIDColumn] = value;
-                }
+                get { return ((long)(this[this.tableRelease.ReleaseIDColumn])); }
+                set { this[this.tableRelease.ReleaseIDColumn] = value; }
             }
 
             public int ReleaseTypeID {
-                get {
-                    return ((int)(this[this.tableRelease.ReleaseTypeIDColumn]));
-                }
-                set {
-                    this[this.tableRelease.ReleaseTypeIDColumn] = value;
-                }
+                get { return ((int)(this[this.tableRelease.ReleaseTypeIDColumn])); }
+                set { this[this.tableRelease.ReleaseTypeIDColumn] = value; }
             }
 
             public string Name {
-                get {
-                    return ((string)(this[this.tableRelease.NameColumn]));
-                }
-                set {
-                    this[this.tableRelease.NameColumn] = value;
-                }
+                get { return ((string)(this[this.tableRelease.NameColumn])); }
+                set { this[this.tableRelease.NameColumn] = value; }
             }
 
             public int Major {
-                get {
-                    return ((int)(this[this.tableRelease.MajorColumn]));
-                }
-                set {
-                    this[this.tableRelease.MajorColumn] = value;
-                }
+                get { return ((int)(this[this.tableRelease.MajorColumn])); }
+                set { this[this.tableRelease.MajorColumn] = value; }
             }
 
             public int Minor {
-                get {
-                    return ((int)(this[this.tableRelease.MinorColumn]));
-                }
-                set {
-                    this[this.tableRelease.MinorColumn] = value;
-                }
+                get { return ((int)(this[this.tableRelease.MinorColumn])); }
+                set { this[this.tableRelease.MinorColumn] = value; }
             }
 
             public int Revision {
-                get {
-                    return ((int)(this[this.tableRelease.RevisionColumn]));
-                }
-                set {
-                    this[this.tableRelease.RevisionColumn] = value;
-                }
+                get { return ((int)(this[this.tableRelease.RevisionColumn])); }
+                set { this[this.tableRelease.RevisionColumn] = value; }
             }
 
             public string IISRootPath {
-                get {
-                    return ((string)(this[this.tableRelease.IISRootPathColumn]));
-                }
-                set {
-                    this[this.tableRelease.IISRootPathColumn] = value;
-                }
+                get { return ((string)(this[this.tableRelease.IISRootPathColumn])); }
+                set { this[this.tableRelease.IISRootPathColumn] = value; }
             }
 
             public ReleaseModuleRow[] GetReleaseModuleRows() {
-                if ((this.Table.ChildRelations["ReleaseReleaseModule"] == null)) {
-                    return new ReleaseModuleRow[0];
-                }
-                else {
-                    return ((ReleaseModuleRow[])(base.GetChildRows(this.Table.ChildRelations["ReleaseReleaseModule"])));
-                }
+                return ((ReleaseModuleRow[])(base.GetChildRows(this.Table.ChildRelations["ReleaseReleaseModule"])));
             }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ReleaseModuleRow : global::System.Data.DataRow {
+        public class ReleaseModuleRow : DataRow {
 
             private ReleaseModuleDataTable tableReleaseModule;
 
-            internal ReleaseModuleRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
+            internal ReleaseModuleRow(DataRowBuilder rb) : base(rb) {
                 this.tableReleaseModule = ((ReleaseModuleDataTable)(this.Table));
             }
 
             public long ReleaseModuleID {
-                get {
-                    return ((long)(this[this.tableReleaseModule.ReleaseModuleIDColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.ReleaseModuleIDColumn] = value;
-                }
+                get { return ((long)(this[this.tableReleaseModule.ReleaseModuleIDColumn])); }
+                set { this[this.tableReleaseModule.ReleaseModuleIDColumn] = value; }
             }
 
             public long ReleaseID {
-                get {
-                    return ((long)(this[this.tableReleaseModule.ReleaseIDColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.ReleaseIDColumn] = value;
-                }
+                get { return ((long)(this[this.tableReleaseModule.ReleaseIDColumn])); }
+                set { this[this.tableReleaseModule.ReleaseIDColumn] = value; }
             }
 
             public string Filename {
-                get {
-                    return ((string)(this[this.tableReleaseModule.FilenameColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.FilenameColumn] = value;
-                }
+                get { return ((string)(this[this.tableReleaseModule.FilenameColumn])); }
+                set { this[this.tableReleaseModule.FilenameColumn] = value; }
             }
 
             public string Description {
-                get {
-                    return ((string)(this[this.tableReleaseModule.DescriptionColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.DescriptionColumn] = value;
-                }
+                get { return ((string)(this[this.tableReleaseModule.DescriptionColumn])); }
+                set { this[this.tableReleaseModule.DescriptionColumn] = value; }
             }
 
             public string Version {
-                get {
-                    return ((string)(this[this.tableReleaseModule.VersionColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.VersionColumn] = value;
-                }
+                get { return ((string)(this[this.tableReleaseModule.VersionColumn])); }
+                set { this[this.tableReleaseModule.VersionColumn] = value; }
             }
 
             public string Checksum {
-                get {
-                    return ((string)(this[this.tableReleaseModule.ChecksumColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.ChecksumColumn] = value;
-                }
+                get { return ((string)(this[this.tableReleaseModule.ChecksumColumn])); }
+                set { this[this.tableReleaseModule.ChecksumColumn] = value; }
             }
 
             public global::System.DateTime CreationDateTime {
-                get {
-                    return ((global::System.DateTime)(this[this.tableReleaseModule.CreationDateTimeColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.CreationDateTimeColumn] = value;
-                }
+                get { return ((global::System.DateTime)(this[this.tableReleaseModule.CreationDateTimeColumn])); }
+                set { this[this.tableReleaseModule.CreationDateTimeColumn] = value; }
             }
 
             public long SizeInBytes {
-                get {
-                    return ((long)(this[this.tableReleaseModule.SizeInBytesColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.SizeInBytesColumn] = value;
-                }
+                get { return ((long)(this[this.tableReleaseModule.SizeInBytesColumn])); }
+                set { this[this.tableReleaseModule.SizeInBytesColumn] = value; }
             }
 
             public int ReleaseModuleCheckTypeID {
-                get {
-                    return ((int)(this[this.tableReleaseModule.ReleaseModuleCheckTypeIDColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.ReleaseModuleCheckTypeIDColumn] = value;
-                }
+                get { return ((int)(this[this.tableReleaseModule.ReleaseModuleCheckTypeIDColumn])); }
+                set { this[this.tableReleaseModule.ReleaseModuleCheckTypeIDColumn] = value; }
             }
 
             public bool IsLaunchFile {
-                get {
-                    return ((bool)(this[this.tableReleaseModule.IsLaunchFileColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.IsLaunchFileColumn] = value;
-                }
+                get { return ((bool)(this[this.tableReleaseModule.IsLaunchFileColumn])); }
+                set { this[this.tableReleaseModule.IsLaunchFileColumn] = value; }
             }
 
             public bool IsCompressed {
-                get {
-                    return ((bool)(this[this.tableReleaseModule.IsCompressedColumn]));
-                }
-                set {
-                    this[this.tableReleaseModule.IsCompressedColumn] = value;
-                }
+                get { return ((bool)(this[this.tableReleaseModule.IsCompressedColumn])); }
+                set { this[this.tableReleaseModule.IsCompressedColumn] = value; }
             }
 
             public ReleaseRow ReleaseRow {
-                get {
-                    return ((ReleaseRow)(this.GetParentRow(this.Table.ParentRelations["ReleaseReleaseModule"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ReleaseReleaseModule"]);
-                }
+                get { return ((ReleaseRow)(this.GetParentRow(this.Table.ParentRelations["ReleaseReleaseModule"]))); }
             }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ClusterServerRow : global::System.Data.DataRow {
+        public class ClusterServerRow : DataRow {
 
             private ClusterServerDataTable tableClusterServer;
 
-            internal ClusterServerRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
+            internal ClusterServerRow(DataRowBuilder rb) : base(rb) {
                 this.tableClusterServer = ((ClusterServerDataTable)(this.Table));
             }
 
             public long ClusterServerID {
-                get {
-                    return ((long)(this[this.tableClusterServer.ClusterServerIDColumn]));
-                }
-                set {
-                    this[this.tableClusterServer.ClusterServerIDColumn] = value;
-                }
+                get { return ((long)(this[this.tableClusterServer.ClusterServerIDColumn])); }
+                set { this[this.tableClusterServer.ClusterServerIDColumn] = value; }
             }
 
             public long ReleaseID {
-                get {
-                    return ((long)(this[this.tableClusterServer.ReleaseIDColumn]));
-                }
-                set {
-                    this[this.tableClusterServer.ReleaseIDColumn] = value;
-                }
+                get { return ((long)(this[this.tableClusterServer.ReleaseIDColumn])); }
+                set { this[this.tableClusterServer.ReleaseIDColumn] = value; }
             }
 
             public string URI {
-                get {
-                    return ((string)(this[this.tableClusterServer.URIColumn]));
-                }
-                set {
-                    this[this.tableClusterServer.URIColumn] = value;
-                }
+                get { return ((string)(this[this.tableClusterServer.URIColumn])); }
+                set { this[this.tableClusterServer.URIColumn] = value; }
             }
         }
     }

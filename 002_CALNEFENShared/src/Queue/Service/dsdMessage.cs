@@ -1,14 +1,14 @@
 #pragma warning disable 1591
 
 namespace CALNEFEN.Shared.Queue.Service {
+    using System.Data;
 
     /// <summary>
     ///A queue message and its data.
     ///</summary>
-    [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class dsdMessage : global::System.Data.DataSet {
+    public partial class dsdMessage : DataSet {
 
         private MessageDataTable tableMessage;
 
@@ -18,20 +18,16 @@ namespace CALNEFEN.Shared.Queue.Service {
             this.EndInit();
         }
 
-        public MessageDataTable Message {
-            get {
-                return this.tableMessage;
-            }
-        }
+        public MessageDataTable Message { get { return this.tableMessage; } }
 
-        public override global::System.Data.DataSet Clone() {
+        public override DataSet Clone() {
             dsdMessage cln = ((dsdMessage)(base.Clone()));
             cln.InitVars();
             return cln;
         }
 
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
-            this.ReadXml(reader, global::System.Data.XmlReadMode.IgnoreSchema);
+            this.ReadXml(reader, XmlReadMode.IgnoreSchema);
         }
 
         internal void InitVars() {
@@ -43,20 +39,13 @@ namespace CALNEFEN.Shared.Queue.Service {
 
         private void InitClass() {
             this.DataSetName = "dsdMessage";
-            this.Namespace = "http://tempuri.org/dsdMessage.xsd";
-            this.EnforceConstraints = true;
             this.tableMessage = new MessageDataTable();
             base.Tables.Add(this.tableMessage);
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MessageDataTable : global::System.Data.TypedTableBase<MessageRow> {
+        public class MessageDataTable : TypedTableBase<MessageRow> {
 
-            private global::System.Data.DataColumn columnMessageID;
-            private global::System.Data.DataColumn columnQueueID;
-            private global::System.Data.DataColumn columnMessageStateID;
-            private global::System.Data.DataColumn columnRetryCount;
-            private global::System.Data.DataColumn columnData;
+            private DataColumn columnMessageID, columnQueueID, columnMessageStateID, columnRetryCount, columnData;
 
             public MessageDataTable() {
                 this.TableName = "Message";
@@ -65,57 +54,19 @@ namespace CALNEFEN.Shared.Queue.Service {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn MessageIDColumn {
-                get {
-                    return this.columnMessageID;
-                }
-            }
+            public DataColumn MessageIDColumn { get { return this.columnMessageID; } }
+            public DataColumn QueueIDColumn { get { return this.columnQueueID; } }
+            public DataColumn MessageStateIDColumn { get { return this.columnMessageStateID; } }
+            public DataColumn RetryCountColumn { get { return this.columnRetryCount; } }
+            public DataColumn DataColumn { get { return this.columnData; } }
 
-            public global::System.Data.DataColumn QueueIDColumn {
-                get {
-                    return this.columnQueueID;
-                }
-            }
-
-            public global::System.Data.DataColumn MessageStateIDColumn {
-                get {
-                    return this.columnMessageStateID;
-                }
-            }
-
-            public global::System.Data.DataColumn RetryCountColumn {
-                get {
-                    return this.columnRetryCount;
-                }
-            }
-
-            public global::System.Data.DataColumn DataColumn {
-                get {
-                    return this.columnData;
-                }
-            }
-
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public MessageRow this[int index] {
-                get {
-                    return ((MessageRow)(this.Rows[index]));
-                }
-            }
-
-            public override global::System.Data.DataTable Clone() {
+            public override DataTable Clone() {
                 MessageDataTable cln = ((MessageDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new MessageDataTable();
-            }
+            protected override DataTable CreateInstance() { return new MessageDataTable(); }
 
             internal void InitVars() {
                 this.columnMessageID = base.Columns["MessageID"];
@@ -126,94 +77,54 @@ namespace CALNEFEN.Shared.Queue.Service {
             }
 
             private void InitClass() {
-                this.columnMessageID = new global::System.Data.DataColumn("MessageID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMessageID);
-                this.columnQueueID = new global::System.Data.DataColumn("QueueID", typeof(short), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnQueueID);
-                this.columnMessageStateID = new global::System.Data.DataColumn("MessageStateID", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMessageStateID);
-                this.columnRetryCount = new global::System.Data.DataColumn("RetryCount", typeof(byte), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRetryCount);
-                this.columnData = new global::System.Data.DataColumn("Data", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnData);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("MessageKey", new global::System.Data.DataColumn[] {
-                            this.columnMessageID}, true));
+                this.columnMessageID = base.Columns.Add("MessageID", typeof(long));
+                this.columnQueueID = base.Columns.Add("QueueID", typeof(short));
+                this.columnMessageStateID = base.Columns.Add("MessageStateID", typeof(byte));
+                this.columnRetryCount = base.Columns.Add("RetryCount", typeof(byte));
+                this.columnData = base.Columns.Add("Data", typeof(string));
+                this.Constraints.Add(new UniqueConstraint(new DataColumn[] { this.columnMessageID }, true));
                 this.columnMessageID.AutoIncrement = true;
                 this.columnMessageID.AutoIncrementSeed = -1;
                 this.columnMessageID.AutoIncrementStep = -1;
                 this.columnMessageID.ReadOnly = true;
-                this.columnMessageID.AllowDBNull = false;
-                this.columnQueueID.AllowDBNull = false;
-                this.columnMessageStateID.AllowDBNull = false;
-                this.columnRetryCount.AllowDBNull = false;
             }
 
-            public MessageRow NewMessageRow() {
-                return ((MessageRow)(this.NewRow()));
-            }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MessageRow(builder); }
 
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new MessageRow(builder);
-            }
-
-            protected override global::System.Type GetRowType() {
-                return typeof(MessageRow);
-            }
+            protected override global::System.Type GetRowType() { return typeof(MessageRow); }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MessageRow : global::System.Data.DataRow {
+        public class MessageRow : DataRow {
 
             private MessageDataTable tableMessage;
 
-            internal MessageRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
+            internal MessageRow(DataRowBuilder rb) : base(rb) {
                 this.tableMessage = ((MessageDataTable)(this.Table));
             }
 
             public long MessageID {
-                get {
-                    return ((long)(this[this.tableMessage.MessageIDColumn]));
-                }
-                set {
-                    this[this.tableMessage.MessageIDColumn] = value;
-                }
+                get { return ((long)(this[this.tableMessage.MessageIDColumn])); }
+                set { this[this.tableMessage.MessageIDColumn] = value; }
             }
 
             public short QueueID {
-                get {
-                    return ((short)(this[this.tableMessage.QueueIDColumn]));
-                }
-                set {
-                    this[this.tableMessage.QueueIDColumn] = value;
-                }
+                get { return ((short)(this[this.tableMessage.QueueIDColumn])); }
+                set { this[this.tableMessage.QueueIDColumn] = value; }
             }
 
             public byte MessageStateID {
-                get {
-                    return ((byte)(this[this.tableMessage.MessageStateIDColumn]));
-                }
-                set {
-                    this[this.tableMessage.MessageStateIDColumn] = value;
-                }
+                get { return ((byte)(this[this.tableMessage.MessageStateIDColumn])); }
+                set { this[this.tableMessage.MessageStateIDColumn] = value; }
             }
 
             public byte RetryCount {
-                get {
-                    return ((byte)(this[this.tableMessage.RetryCountColumn]));
-                }
-                set {
-                    this[this.tableMessage.RetryCountColumn] = value;
-                }
+                get { return ((byte)(this[this.tableMessage.RetryCountColumn])); }
+                set { this[this.tableMessage.RetryCountColumn] = value; }
             }
 
             public string Data {
-                get {
-                    return ((string)(this[this.tableMessage.DataColumn]));
-                }
-                set {
-                    this[this.tableMessage.DataColumn] = value;
-                }
+                get { return ((string)(this[this.tableMessage.DataColumn])); }
+                set { this[this.tableMessage.DataColumn] = value; }
             }
         }
     }
