@@ -1,0 +1,45 @@
+// Part of the stand-in for the product's back-end server (see Program.cs).
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using CALNEFEN.Shared.ConnectionTest;
+using CALNEFEN.Shared.Deployment;
+using CALNEFEN.Shared.Session;
+
+namespace CALNEFEN.StubServer
+{
+    public static class Host
+    {
+        /// <summary>
+        /// Opens every service under http://localhost:Port/CALNEFEN/ and returns the hosts.
+        /// </summary>
+        public static List<ServiceHost> Start(int Port)
+        {
+            Store.Load();
+            List<ServiceHost> hosts = new List<ServiceHost>();
+            string root = string.Format("http://localhost:{0}/CALNEFEN/", Port);
+            hosts.Add(Open(typeof(ConnectionTestService), root + "ConnectionTest.svc", false, typeof(IConnectionTest)));
+            hosts.Add(Open(typeof(SessionService), root + "Session.svc", false, typeof(ISession)));
+            hosts.Add(Open(typeof(DeploymentService), root + "Deployment.svc", false, typeof(IDeployment)));
+            hosts.Add(Open(typeof(DownloadService), root + "ModuleDownload.svc", true, typeof(IDownload)));
+            return hosts;
+        }
+
+        public static void Stop(List<ServiceHost> Hosts)
+        {
+            foreach (ServiceHost host in Hosts)
+                host.Abort();
+        }
+
+        static ServiceHost Open(Type Service, string Address, bool Streamed, params Type[] Contracts)
+        {
+            ServiceHost host = new ServiceHost(Service);
+            // Mono hides a fault's reason from the client unless exception details are included.
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().IncludeExceptionDetailInFaults = true;
+            foreach (Type contract in Contracts)
+                host.AddServiceEndpoint(contract, MtomEncodingElement.CreateBinding(Streamed), Address);
+            host.Open();
+            return host;
+        }
+    }
+}
