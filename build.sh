@@ -32,8 +32,31 @@ case "${1:-test}" in
     fi
     [ "$rc" -eq 0 ] && [ "$failed" -eq 0 ]
     ;;
+  start)
+    # The LaunchPad runs from run/ through a native launcher, so that it finds itself as its own
+    # process (its install folder and its restart); its config there keeps the saved settings.
+    mkdir -p run
+    cp 001_CALNEFENLaunchPad/bin/Release/net48/*.exe 001_CALNEFENLaunchPad/bin/Release/net48/*.dll run/
+    [ -f run/CALNEFEN.LaunchPad.exe.config ] || cp 001_CALNEFENLaunchPad/bin/Release/net48/CALNEFEN.LaunchPad.exe.config run/
+    (cd run && mkbundle --simple -o CALNEFEN.LaunchPad CALNEFEN.LaunchPad.exe CALNEFEN.Shared.dll -L /usr/lib/mono/4.5 \
+      --machine-config /etc/mono/4.5/machine.config --config /etc/mono/config >/dev/null)
+    mono stubs/Server/bin/Release/net48/CALNEFEN.StubServer.exe &
+    pids=$!
+    trap 'kill $pids' EXIT
+    # An Xvfb of its own where no display is set, kept for the restarted LaunchPad too.
+    if [ -z "${DISPLAY:-}" ]; then
+      n=99; while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
+      Xvfb :$n -screen 0 1280x1024x24 & pids="$pids $!"
+      export DISPLAY=:$n
+    fi
+    sleep 2
+    shift
+    (cd run && ./CALNEFEN.LaunchPad "$@")
+    # After a launch pad update the LaunchPad restarts itself: wait for that one too.
+    while pgrep -f 'CALNEFEN\.LaunchPad( |$)' >/dev/null; do sleep 1; done
+    ;;
   *)
-    echo "usage: $0 [test|start]" >&2
+    echo "usage: $0 [test|start [token filercode username]]" >&2
     exit 2
     ;;
 esac
