@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# One entry point: ./build.sh test  installs what is missing, builds everything and runs the tests;
-#                  ./build.sh start builds everything and starts the stand-in server and the LaunchPad.
+# One entry point: ./build.sh test   installs what is missing, builds everything and runs the tests;
+#                  ./build.sh start  builds everything and starts the stand-in server and the LaunchPad;
+#                  ./build.sh server builds everything and runs the stand-in server alone.
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -40,9 +41,12 @@ case "${1:-test}" in
     [ -f run/CALNEFEN.LaunchPad.exe.config ] || cp 001_CALNEFENLaunchPad/bin/Release/net48/CALNEFEN.LaunchPad.exe.config run/
     (cd run && mkbundle --simple -o CALNEFEN.LaunchPad CALNEFEN.LaunchPad.exe CALNEFEN.Shared.dll -L /usr/lib/mono/4.5 \
       --machine-config /etc/mono/4.5/machine.config --config /etc/mono/config >/dev/null)
-    mono stubs/Server/bin/Release/net48/CALNEFEN.StubServer.exe &
-    pids=$!
-    trap 'kill $pids' EXIT
+    # The stand-in server, unless one already answers (./build.sh server keeps one running).
+    pids=""
+    if ! (exec 3<>/dev/tcp/localhost/8765) 2>/dev/null; then
+      mono stubs/Server/bin/Release/net48/CALNEFEN.StubServer.exe & pids=$!
+    fi
+    trap '[ -z "$pids" ] || kill $pids' EXIT
     # An Xvfb of its own where no display is set, kept for the restarted LaunchPad too.
     if [ -z "${DISPLAY:-}" ]; then
       n=99; while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
@@ -55,8 +59,11 @@ case "${1:-test}" in
     # After a launch pad update the LaunchPad restarts itself: wait for that one too.
     while pgrep -f 'CALNEFEN\.LaunchPad( |$)' >/dev/null; do sleep 1; done
     ;;
+  server)
+    exec mono stubs/Server/bin/Release/net48/CALNEFEN.StubServer.exe
+    ;;
   *)
-    echo "usage: $0 [test|start [token filercode username]]" >&2
+    echo "usage: $0 [test|server|start [token filercode username]]" >&2
     exit 2
     ;;
 esac

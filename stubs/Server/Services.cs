@@ -98,7 +98,7 @@ namespace CALNEFEN.StubServer
             foreach (DataRow row in Store.Rows("LoginProperty").Where(p => (string)p["Username"] == username))
                 properties[(string)row["Name"]] = (string)row["Value"];
             // The image ships beside the server; the client loads it from there.
-            if (properties.ContainsKey("LoginImageLocation"))
+            if (properties.ContainsKey("LoginImageLocation") && properties["LoginImageLocation"] != "")
                 properties["LoginImageLocation"] = Path.Combine(Store.Folder, properties["LoginImageLocation"]);
             return properties;
         }
