@@ -88,6 +88,7 @@ namespace CALNEFEN.StubServer
             info.EntityID = Store.Long(session.User, "EntityID");
             info.SessionCreated = session.Created;
             info.SessionAge = (int)DateTime.Now.Subtract(session.Created).TotalSeconds;
+            info.PendingSessionMessageCount = GetPendingMessages(Token).SessionMessage.Rows.Count;
             return info;
         }
 
@@ -103,25 +104,150 @@ namespace CALNEFEN.StubServer
             return properties;
         }
 
-        public dsdSessionMessage GetPendingMessages(string Token) { throw NotHere(); }
-        public dsdSessionMessage GetMessage(string Token, long SessionMessageID) { throw NotHere(); }
-        public DOCUMENTINFO<DataSet> LoadSessionMessageApps(string Token) { throw NotHere(); }
-        public DOCUMENTINFO<DataSet> SaveSessionMessageApps(string Token, string LockToken, DataSet SessionMessageAppChanges) { throw NotHere(); }
-        public void UnlockSessionMessageApps(string Token, string LockToken) { throw NotHere(); }
-        public DOCUMENTINFO<DataSet> LoadSessionMessageTypes(string Token) { throw NotHere(); }
-        public DOCUMENTINFO<DataSet> SaveSessionMessageTypes(string Token, string LockToken, DataSet SessionMessageTypeChanges) { throw NotHere(); }
-        public void UnlockSessionMessageTypes(string Token, string LockToken) { throw NotHere(); }
-        public dsdReferenceData GetReferenceData(string Token) { throw NotHere(); }
-        public void SendError(string Token, string Subject, string Body, ATTACHMENT[] Attachments) { throw NotHere(); }
-        public string GetProperty(string Token, long EntityID, string PropertyName) { throw NotHere(); }
-        public bool HasAccess(string Token, string[] Roles) { throw NotHere(); }
-        public bool HasEntityAccess(string Token, long EntityID, string[] Roles) { throw NotHere(); }
-        public dsdAllRoles GetRoleList(string Token) { throw NotHere(); }
-        public dsdEntityRoles GetEntityRoles(string Token, long EntityID) { throw NotHere(); }
-
-        static FaultException NotHere()
+        /// <summary>
+        /// The user's unread session messages.
+        /// </summary>
+        public dsdSessionMessage GetPendingMessages(string Token)
         {
-            return new FaultException("The stand-in server does not answer this call.");
+            string username = Username(Token);
+            dsdSessionMessage ds = new dsdSessionMessage();
+            Store.Fill(ds.SessionMessage, m => (string)m["Username"] == username && !Convert.ToBoolean(m["IsRead"]));
+            return ds;
+        }
+
+        /// <summary>
+        /// One of the user's messages, which is no longer pending once read.
+        /// </summary>
+        public dsdSessionMessage GetMessage(string Token, long SessionMessageID)
+        {
+            string username = Username(Token);
+            dsdSessionMessage ds = new dsdSessionMessage();
+            Func<DataRow, bool> mine = m => (string)m["Username"] == username && Store.Long(m, "SessionMessageID") == SessionMessageID;
+            Store.Fill(ds.SessionMessage, mine);
+            if (ds.SessionMessage.Rows.Count == 0)
+                throw new FaultException("Message " + SessionMessageID + " does not exist.");
+            lock (Store.Seed)
+                Store.Rows("SessionMessage").First(mine)["IsRead"] = "true";
+            return ds;
+        }
+
+        public DOCUMENTINFO<DataSet> LoadSessionMessageApps(string Token) { return LoadDocument(Token, "SessionMessageApp"); }
+        public DOCUMENTINFO<DataSet> SaveSessionMessageApps(string Token, string LockToken, DataSet SessionMessageAppChanges) { return SaveDocument(Token, LockToken, "SessionMessageApp", SessionMessageAppChanges); }
+        public void UnlockSessionMessageApps(string Token, string LockToken) { Store.Get(Token); Store.Unlock(LockToken); }
+        public DOCUMENTINFO<DataSet> LoadSessionMessageTypes(string Token) { return LoadDocument(Token, "SessionMessageType"); }
+        public DOCUMENTINFO<DataSet> SaveSessionMessageTypes(string Token, string LockToken, DataSet SessionMessageTypeChanges) { return SaveDocument(Token, LockToken, "SessionMessageType", SessionMessageTypeChanges); }
+        public void UnlockSessionMessageTypes(string Token, string LockToken) { Store.Get(Token); Store.Unlock(LockToken); }
+
+        static DOCUMENTINFO<DataSet> LoadDocument(string Token, string Table)
+        {
+            Store.Get(Token);
+            DOCUMENTINFO<DataSet> doc = new DOCUMENTINFO<DataSet>();
+            doc.Document = new DataSet(Table + "s");
+            doc.Document.Tables.Add(Store.Seed.Tables[Table].Clone());
+            Store.Fill(doc.Document.Tables[0], r => true);
+            doc.LockToken = Store.Lock(Table);
+            return doc;
+        }
+
+        static DOCUMENTINFO<DataSet> SaveDocument(string Token, string LockToken, string Table, DataSet Changes)
+        {
+            Store.Get(Token);
+            Store.CheckLock(LockToken, Table);
+            Store.Apply(Changes.Tables[Table]);
+            DOCUMENTINFO<DataSet> doc = new DOCUMENTINFO<DataSet>();
+            doc.Document = new DataSet(Table + "s");
+            doc.Document.Tables.Add(Store.Seed.Tables[Table].Clone());
+            Store.Fill(doc.Document.Tables[0], r => true);
+            doc.LockToken = LockToken;
+            return doc;
+        }
+
+        public dsdReferenceData GetReferenceData(string Token)
+        {
+            Store.Get(Token);
+            dsdReferenceData ds = new dsdReferenceData();
+            Store.Fill(ds.ReferenceData, r => true);
+            return ds;
+        }
+
+        /// <summary>
+        /// Keeps the report and its attachments in error-reports/ beside the server.
+        /// </summary>
+        public void SendError(string Token, string Subject, string Body, ATTACHMENT[] Attachments)
+        {
+            string username = Username(Token);
+            string folder = Path.Combine(Store.Folder, "error-reports", DateTime.Now.ToString("yyyyMMdd-HHmmss-fff"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "report.txt"), "From: " + username + "\r\nSubject: " + Subject + "\r\n\r\n" + Body);
+            foreach (ATTACHMENT attachment in Attachments ?? new ATTACHMENT[0])
+                File.WriteAllBytes(Path.Combine(folder, Path.GetFileName(attachment.Filename)), attachment.Data ?? new byte[0]);
+        }
+
+        /// <summary>
+        /// An entity's property by name; "" when the entity has none of that name.
+        /// </summary>
+        public string GetProperty(string Token, long EntityID, string PropertyName)
+        {
+            Store.Get(Token);
+            DataRow property = Store.Rows("EntityProperty").FirstOrDefault(p => Store.Long(p, "EntityID") == EntityID && (string)p["Name"] == PropertyName);
+            return property == null ? "" : (string)property["Value"];
+        }
+
+        /// <summary>
+        /// Whether the user holds one of the roles overall.
+        /// </summary>
+        public bool HasAccess(string Token, string[] Roles)
+        {
+            return UserRoles(Token).Any(r => (string)r["EntityID"] == "" && Roles.Contains(RoleName(r)));
+        }
+
+        /// <summary>
+        /// Whether the user holds one of the roles on the entity.
+        /// </summary>
+        public bool HasEntityAccess(string Token, long EntityID, string[] Roles)
+        {
+            return UserRoles(Token).Any(r => (string)r["EntityID"] == EntityID.ToString() && Roles.Contains(RoleName(r)));
+        }
+
+        /// <summary>
+        /// The roles that the user may set: those assignable by a role the user holds.
+        /// </summary>
+        public dsdAllRoles GetRoleList(string Token)
+        {
+            HashSet<string> held = new HashSet<string>(UserRoles(Token).Select(RoleName));
+            dsdAllRoles ds = new dsdAllRoles();
+            Store.Fill(ds.Role, r => held.Contains((string)r["AssignableBy"]));
+            return ds;
+        }
+
+        /// <summary>
+        /// The roles set on an entity, whoever holds them.
+        /// </summary>
+        public dsdEntityRoles GetEntityRoles(string Token, long EntityID)
+        {
+            Store.Get(Token);
+            dsdEntityRoles ds = new dsdEntityRoles();
+            foreach (DataRow r in Store.Rows("UserRole").Where(r => (string)r["EntityID"] == EntityID.ToString()))
+                if (ds.EntityRole.Rows.Find(new object[] { EntityID, Store.Long(r, "RoleID") }) == null)
+                    ds.EntityRole.Rows.Add(EntityID, Store.Long(r, "RoleID"), RoleName(r));
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        static string Username(string Token)
+        {
+            return (string)Store.User(Token)["Username"];
+        }
+
+        static IEnumerable<DataRow> UserRoles(string Token)
+        {
+            string username = Username(Token);
+            return Store.Rows("UserRole").Where(r => (string)r["Username"] == username);
+        }
+
+        static string RoleName(DataRow UserRole)
+        {
+            return (string)Store.Rows("Role").First(r => (string)r["RoleID"] == (string)UserRole["RoleID"])["Name"];
         }
     }
 
