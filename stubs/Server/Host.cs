@@ -4,7 +4,9 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using CALNEFEN.Shared.ConnectionTest;
 using CALNEFEN.Shared.Deployment;
+using CALNEFEN.Shared.EntityProperties;
 using CALNEFEN.Shared.Session;
+using CALNEFEN.Shared.User;
 
 namespace CALNEFEN.StubServer
 {
@@ -22,6 +24,8 @@ namespace CALNEFEN.StubServer
             hosts.Add(Open(typeof(SessionService), root + "Session.svc", false, typeof(ISession)));
             hosts.Add(Open(typeof(DeploymentService), root + "Deployment.svc", false, typeof(IDeployment)));
             hosts.Add(Open(typeof(DownloadService), root + "ModuleDownload.svc", true, typeof(IDownload)));
+            hosts.Add(Open(typeof(UserService), root + "User.svc", false, typeof(IUser)));
+            hosts.Add(Open(typeof(EntityPropertiesService), root + "EntityProperties.svc", false, typeof(IEditor)));
             return hosts;
         }
 

@@ -16,12 +16,8 @@ namespace CALNEFEN.Shared.EntityProperties {
             table.Columns["EntityPropertyID"].AutoIncrementSeed = -1;
             table.Columns["EntityPropertyID"].AutoIncrementStep = -1;
             table.Columns.Add("EntityID", typeof(long));
-            table.Columns["EntityID"].AllowDBNull = false;
             table.Columns.Add("Name", typeof(string));
-            table.Columns["Name"].AllowDBNull = false;
-            table.Columns["Name"].MaxLength = 100;
             table.Columns.Add("Value", typeof(string));
-            table.Columns["Value"].MaxLength = 1000;
             table.PrimaryKey = new DataColumn[] { table.Columns["EntityPropertyID"] };
         }
 

@@ -16,15 +16,9 @@ namespace CALNEFEN.Shared.User {
             table.Columns["EntityUserID"].AutoIncrementSeed = -1;
             table.Columns["EntityUserID"].AutoIncrementStep = -1;
             table.Columns.Add("Username", typeof(string));
-            table.Columns["Username"].AllowDBNull = false;
-            table.Columns["Username"].MaxLength = 50;
             table.Columns.Add("FirstName", typeof(string));
-            table.Columns["FirstName"].MaxLength = 50;
             table.Columns.Add("LastName", typeof(string));
-            table.Columns["LastName"].MaxLength = 50;
             table.Columns.Add("Email", typeof(string));
-            table.Columns["Email"].AllowDBNull = false;
-            table.Columns["Email"].MaxLength = 100;
             table.PrimaryKey = new DataColumn[] { table.Columns["EntityUserID"] };
         }
 
