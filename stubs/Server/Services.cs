@@ -13,6 +13,8 @@ using System.Threading;
 using CALNEFEN.Shared;
 using CALNEFEN.Shared.ConnectionTest;
 using CALNEFEN.Shared.Deployment;
+using CALNEFEN.Shared.EDI;
+using CALNEFEN.Shared.Entity;
 using CALNEFEN.Shared.Session;
 
 namespace CALNEFEN.StubServer
@@ -336,6 +338,86 @@ namespace CALNEFEN.StubServer
             using (GZipStream gzip = new GZipStream(ms, CompressionMode.Compress))
                 gzip.Write(data, 0, data.Length);
             return ms.ToArray();
+        }
+    }
+
+    /// <summary>
+    /// The entity tree, and the EDI transactions written for its entities.
+    /// </summary>
+    public class EntityService : IEntity, IEDITransaction
+    {
+        static DataTable _transactions = new DataTable("EDITransaction");
+
+        /// <summary>
+        /// The entities below the root, down to MaxDepth levels, with their depth.
+        /// </summary>
+        public CALNEFEN.Shared.Entity.dsdListAll ListEntities(string Token, long RootEntityID, int MaxDepth)
+        {
+            Store.Get(Token);
+            CALNEFEN.Shared.Entity.dsdListAll ds = new CALNEFEN.Shared.Entity.dsdListAll();
+            List<long> level = new List<long> { RootEntityID };
+            for (int depth = 1; depth <= MaxDepth && level.Count > 0; depth++)
+            {
+                List<long> next = new List<long>();
+                foreach (DataRow entity in Store.Rows("Entity").Where(e => (string)e["ParentEntityID"] != "" && level.Contains(Store.Long(e, "ParentEntityID"))))
+                {
+                    ds.Entity.Rows.Add(Store.Long(entity, "EntityID"), Store.Long(entity, "ParentEntityID"), entity["Name"], depth);
+                    next.Add(Store.Long(entity, "EntityID"));
+                }
+                level = next;
+            }
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        /// <summary>
+        /// Stores the raw data for the entity and returns the new transaction's ID.
+        /// </summary>
+        public long WriteEDITransaction(string Token, long EntityID, short EDITransactionTypeID, string RawData, bool FlagProcessed)
+        {
+            Store.Get(Token);
+            if (!Store.Rows("Entity").Any(e => Store.Long(e, "EntityID") == EntityID))
+                throw new FaultException("Entity " + EntityID + " does not exist.");
+            lock (_transactions)
+            {
+                if (_transactions.Columns.Count == 0)
+                {
+                    _transactions.Columns.Add("EDITransactionID", typeof(long)).AutoIncrement = true;
+                    _transactions.Columns["EDITransactionID"].AutoIncrementSeed = 1;
+                    _transactions.Columns.Add("EntityID", typeof(long));
+                    _transactions.Columns.Add("EDITransactionTypeID", typeof(short));
+                    _transactions.Columns.Add("RawData", typeof(string));
+                    _transactions.Columns.Add("ConvertedData", typeof(string));
+                    _transactions.Columns.Add("IsProcessed", typeof(bool));
+                    _transactions.PrimaryKey = new[] { _transactions.Columns["EDITransactionID"] };
+                }
+                return (long)_transactions.Rows.Add(null, EntityID, EDITransactionTypeID, RawData, null, FlagProcessed)["EDITransactionID"];
+            }
+        }
+
+        public void UpdateEDITransactionConvertedData(string Token, long EDITransactionID, string ConvertedData)
+        {
+            Transaction(Token, EDITransactionID)["ConvertedData"] = ConvertedData;
+        }
+
+        public void MarkEDITransactionProcessed(string Token, long EDITransactionID)
+        {
+            Transaction(Token, EDITransactionID)["IsProcessed"] = true;
+        }
+
+        /// <summary>
+        /// A stored transaction; an unknown ID is refused with a fault.
+        /// </summary>
+        public static DataRow Transaction(string Token, long EDITransactionID)
+        {
+            Store.Get(Token);
+            lock (_transactions)
+            {
+                DataRow row = _transactions.Columns.Count == 0 ? null : _transactions.Rows.Find(EDITransactionID);
+                if (row == null)
+                    throw new FaultException("EDI transaction " + EDITransactionID + " does not exist.");
+                return row;
+            }
         }
     }
 }
