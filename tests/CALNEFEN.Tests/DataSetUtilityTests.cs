@@ -48,6 +48,20 @@ namespace CALNEFEN.Tests
         }
 
         [Fact]
+        public void MergeTablesAddsTheChildRowsThatTheOriginalLacks()
+        {
+            dsdQueueInfo orig = Queues(4, "old", new[] { "a" });
+            dsdQueueInfo update = Queues(4, "new", new[] { "x" }, new[] { "y", "z" });
+            dsdQueueInfo.QueueDataTable table = orig.Queue;
+
+            DataSetUtility.MergeTables(ref table, update.Queue, MergeType.MergeExclusive, null);
+
+            dsdQueueInfo.QueueProcessorRow[] processors = orig.Queue.First().GetQueueProcessorRows();
+            Assert.Equal(new short[] { 1, 2 }, processors.Select(p => p.ExecuteOrder));
+            Assert.Equal(new[] { "y", "z" }, processors[1].GetQueueProcessorPropertyRows().Select(p => p.Name));
+        }
+
+        [Fact]
         public void MergeTablesAddsANewRowWithItsKeyAndItsChildren()
         {
             dsdQueueInfo orig = Queues(4, "four");

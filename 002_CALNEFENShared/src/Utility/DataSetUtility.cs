@@ -188,6 +188,10 @@ namespace CALNEFEN.Shared.Utility
                                 IsUpdateColumn(childUpdTbl.Columns[dataColumn], mergeType, dataColumns)))
                                 childOrigRows[childRow][dataColumn] = childUpdRows[childRow][dataColumn];
 
+                        // A row allocated above joins the table once it holds the update's values.
+                        if (childOrigRows[childRow].RowState == DataRowState.Detached)
+                            childOrigTbl.Rows.Add(childOrigRows[childRow]);
+
                         for (int subChild = 0; subChild < childUpdTbl.ChildRelations.Count; subChild++)
                         {
                             var tmpOrigSubChildRelation = childOrigTbl.ChildRelations[subChild];
