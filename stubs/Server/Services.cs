@@ -143,12 +143,7 @@ namespace CALNEFEN.StubServer
         static DOCUMENTINFO<DataSet> LoadDocument(string Token, string Table)
         {
             Store.Get(Token);
-            DOCUMENTINFO<DataSet> doc = new DOCUMENTINFO<DataSet>();
-            doc.Document = new DataSet(Table + "s");
-            doc.Document.Tables.Add(Store.Seed.Tables[Table].Clone());
-            Store.Fill(doc.Document.Tables[0], r => true);
-            doc.LockToken = Store.Lock(Table);
-            return doc;
+            return Document(Table, Store.Lock(Table));
         }
 
         static DOCUMENTINFO<DataSet> SaveDocument(string Token, string LockToken, string Table, DataSet Changes)
@@ -156,6 +151,14 @@ namespace CALNEFEN.StubServer
             Store.Get(Token);
             Store.CheckLock(LockToken, Table);
             Store.Apply(Changes.Tables[Table]);
+            return Document(Table, LockToken);
+        }
+
+        /// <summary>
+        /// The whole seed table as a document, with the LockToken that holds it.
+        /// </summary>
+        static DOCUMENTINFO<DataSet> Document(string Table, string LockToken)
+        {
             DOCUMENTINFO<DataSet> doc = new DOCUMENTINFO<DataSet>();
             doc.Document = new DataSet(Table + "s");
             doc.Document.Tables.Add(Store.Seed.Tables[Table].Clone());
