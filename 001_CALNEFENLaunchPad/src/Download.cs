@@ -252,6 +252,8 @@ namespace CALNEFEN.LaunchPad
             Process.Start( Process.GetCurrentProcess().MainModule.FileName, _token);
              this.DialogResult = DialogResult.Cancel;
             Application.Exit();
+            // Called from the download thread, Application.Exit leaves Mono's message loops running.
+            Environment.Exit(0);
         }
 
 
