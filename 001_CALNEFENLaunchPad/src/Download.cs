@@ -98,7 +98,8 @@ namespace CALNEFEN.LaunchPad
             }
 
             prgCurrent.Maximum = (int)_currentSize;
-            prgCurrent.Value = (int)_currentProgress;
+            // The download thread sets the next file's size before it resets the progress.
+            prgCurrent.Value = (int)Math.Min(_currentProgress, prgCurrent.Maximum);
             prgTotal.Maximum = (int)_totalSize;
             prgTotal.Value = (int)_totalProgress;
 
@@ -132,7 +133,8 @@ namespace CALNEFEN.LaunchPad
                 {
                     string baseFolder = _downloadList[rmRow];
                     string tempFolder = string.Format("{0}temp\\", baseFolder);
-                    string tempfile = string.Format("{0}{1}", tempFolder, Path.GetFileName(rmRow.Filename));
+                    // The module's ID keeps apart modules of equal file names in different subfolders.
+                    string tempfile = string.Format("{0}{1}.{2}", tempFolder, rmRow.ReleaseModuleID, Path.GetFileName(rmRow.Filename));
                     string destFile = GetPathInFolder(baseFolder, rmRow.Filename);
 
                     _currentFile = rmRow.Description;
@@ -145,22 +147,20 @@ namespace CALNEFEN.LaunchPad
                     if (File.Exists(tempfile) == true)
                         File.Delete(tempfile);
 
-                    FileStream fsFile = File.OpenWrite(tempfile);
-                    Stream rmStream = DownloadObj.DownloadFile(_token, rmRow.ReleaseModuleID);
-                    WriteFileData(rmStream, fsFile);
+                    using (FileStream fsFile = File.OpenWrite(tempfile))
+                    using (Stream rmStream = DownloadObj.DownloadFile(_token, rmRow.ReleaseModuleID))
+                        WriteFileData(rmStream, fsFile);
                     
                     if (rmRow.IsCompressed == true)
                     {
                         File.Move(tempfile, tempfile + "_");
 
                         FileStream input = File.OpenRead(tempfile + "_");
-                        FileStream output = File.OpenWrite(tempfile);
-
+                        using (FileStream output = File.OpenWrite(tempfile))
                         using (var Decompress = new System.IO.Compression.GZipStream(input, System.IO.Compression.CompressionMode.Decompress))
                         {
                             CopyStream(Decompress, output);
                         }
-                        output.Close();
 
                         File.Delete(tempfile + "_");
                     }

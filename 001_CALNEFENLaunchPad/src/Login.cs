@@ -131,7 +131,8 @@ namespace CALNEFEN.LaunchPad
             throw new Exception("There are no releases assigned to this user.");
           }
 
-          UpgradeReleases(RelDetails);
+          if (!UpgradeReleases(RelDetails))
+            _token = "";
       }
       catch (Exception e)
       {
@@ -161,9 +162,10 @@ namespace CALNEFEN.LaunchPad
         {
           _token = api.Login(txtLogin.Text, passwd);    //Second password attempt
         }
-        catch (Exception)
+        catch (Exception ex)
         {
-          MessageBox.Show("Invalid username/password.");
+          // Only the server's own refusal speaks of the credentials.
+          MessageBox.Show(ex is System.ServiceModel.FaultException ? "Invalid username/password." : ex.Message);
           return;
         }
       }
@@ -207,6 +209,7 @@ namespace CALNEFEN.LaunchPad
       Deployment.dsdReleaseDetails RelDetails = new Deployment.dsdReleaseDetails();
       RelDetails.Merge(api.GetReleaseDetails(_token, rrList[0].ReleaseID));
       Deployment.dsdReleaseDetails rrDetails = api.GetReleaseDetails(_token, rr.ReleaseID);
+      _serverList.Clear();
       foreach (Deployment.dsdReleaseDetails.ClusterServerRow row in rrDetails.ClusterServer)
       {
         Deployment.dsdReleaseDetails.ReleaseRow rrRow = rrDetails.Release[0];
@@ -415,6 +418,14 @@ namespace CALNEFEN.LaunchPad
 
       try
       {
+        // The remembered user is read first: an image that cannot be loaded must not lose it.
+        txtLogin.Text = Convert.ToString(ConfigurationSettings.AppSettings["Username"]);
+        if (txtLogin.Text != "")
+        {
+          chkRememberMe.Checked = true;
+          txtPassword.Focus();
+        }
+
         background.WaitOnLoad = true;
         if (ConfigurationSettings.AppSettings["LoginImageLocation"] != null && ConfigurationSettings.AppSettings["LoginImageLocation"] != "")
           background.ImageLocation = ConfigurationSettings.AppSettings["LoginImageLocation"];
@@ -428,13 +439,6 @@ namespace CALNEFEN.LaunchPad
           BackgroundImage = background.Image;
         }
         background.Visible = false;
-
-        txtLogin.Text = Convert.ToString(ConfigurationSettings.AppSettings["Username"]);
-        if (txtLogin.Text != "")
-        {
-          chkRememberMe.Checked = true;
-          txtPassword.Focus();
-        }
       }
       catch
       {

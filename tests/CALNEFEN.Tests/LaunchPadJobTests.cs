@@ -81,6 +81,40 @@ namespace CALNEFEN.Tests
             Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "StubApp.exe")), unzipped.ToArray());
         }
 
+        [Fact]
+        public void TheDownloadDialogKeepsModulesOfOneFileNameInTheirSubfolders()
+        {
+            string token = new SessionAPI(false, StandIn.Servers).Login("alice", "Wonder1and");
+            string served = Path.GetDirectoryName(typeof(StubServer.Store).Assembly.Location);
+            string folder = Path.Combine(Path.GetTempPath(), "calnefen-download-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            dsdReleaseDetails details = new dsdReleaseDetails();
+            details.Release.Rows.Add(1L, 1, "Filing", 1, 0, 3, "filing");
+            details.ReleaseModule.Rows.Add(103L, 1L, "one/notes.txt", "Forms", "", "", DateTime.UtcNow, 1L, 3, false, false);
+            details.ReleaseModule.Rows.Add(102L, 1L, "two/notes.txt", "Notes", "", "", DateTime.UtcNow, 1L, 2, false, false);
+            LaunchPad.Download dlg = new LaunchPad.Download();
+            dlg.SetToken(token);
+            foreach (dsdReleaseDetails.ReleaseModuleRow module in details.ReleaseModule)
+                dlg.AddToDownload(module, folder);
+
+            typeof(LaunchPad.Download).GetMethod("DownloadThread", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, null);
+
+            Assert.Equal(File.ReadAllBytes(Path.Combine(served, "modules/forms.txt")), File.ReadAllBytes(folder + "one/notes.txt"));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(served, "modules/readme.txt")), File.ReadAllBytes(folder + "two/notes.txt"));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void TheDownloadProgressTickHoldsWhileTheNextFileStarts()
+        {
+            // The state the download thread leaves between setting the next file's size and
+            // resetting its progress.
+            LaunchPad.Download dlg = new LaunchPad.Download();
+            typeof(LaunchPad.Download).GetField("_currentSize", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, 10L);
+            typeof(LaunchPad.Download).GetField("_currentProgress", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, 5000L);
+
+            typeof(LaunchPad.Download).GetMethod("tmrUpdate_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+        }
+
         static byte[] ReadAll(Stream stream)
         {
             MemoryStream ms = new MemoryStream();
