@@ -91,12 +91,27 @@ namespace CALNEFEN.Tests
             Assert.Equal("new", orig.Queue.First().Name);
             Assert.Equal("", orig.Queue.First().Description);
 
-            // Exclusive leaves a column only when both tables' columns are listed.
+            // Exclusive leaves the listed column, whichever table's column is listed.
             update.Queue.First().Name = "newer";
-            onlyName.Add(orig.Queue.NameColumn);
             DataSetUtility.MergeTables(ref table, update.Queue, MergeType.MergeExclusive, onlyName);
             Assert.Equal("new", orig.Queue.First().Name);
             Assert.Equal("changed", orig.Queue.First().Description);
+        }
+
+        [Fact]
+        public void MergeTablesKeepsTheChangesOfRowsMergedBeforeANewOne()
+        {
+            // A matched queue, then a new one; among the matched queue's processor properties, a
+            // changed one, then one that the original lacks.
+            dsdQueueInfo orig = Queues(4, "old", new[] { "a" }, new[] { "b" });
+            dsdQueueInfo update = Queues(4, "new", new[] { "x" }, new[] { "y", "z" });
+            update.Queue.Rows.Add(new object[] { (short)9, 1, 2, "nine", "", 5, true });
+            dsdQueueInfo.QueueDataTable table = orig.Queue;
+
+            DataSetUtility.MergeTables(ref table, update.Queue, MergeType.MergeExclusive, null);
+
+            Assert.Equal(DataRowState.Modified, orig.Queue.Rows.Find((short)4).RowState);
+            Assert.Equal(DataRowState.Modified, orig.QueueProcessorProperty.Single(p => p.Name == "x").RowState);
         }
 
         [Fact]

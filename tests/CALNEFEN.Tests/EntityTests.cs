@@ -59,7 +59,19 @@ namespace CALNEFEN.Tests
             AppDomain domain = AppDomain.CreateDomain("failover", null, setup);
             FailoverRun run = (FailoverRun)domain.CreateInstanceAndUnwrap(typeof(FailoverRun).Assembly.FullName, typeof(FailoverRun).FullName);
 
-            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException" }, run.Run());
+            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException", "http://127.0.0.1:18772" }, run.Run());
+        }
+
+        [Fact]
+        public void TheConnectionTestPassesAnHttpServerWithAProxySet()
+        {
+            // The proxy setting is read from the configuration: the test runs in an AppDomain of its own.
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"ProxyServer\" value=\"http://localhost:18773/\" /><add key=\"ProxyAuthType\" value=\"0\" /></appSettings></configuration>");
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(EntityTests).Assembly.Location), ConfigurationFile = config };
+            AppDomain domain = AppDomain.CreateDomain("proxy", null, setup);
+            ProxyRun run = (ProxyRun)domain.CreateInstanceAndUnwrap(typeof(ProxyRun).Assembly.FullName, typeof(ProxyRun).FullName);
+            Assert.Contains("Hello", run.Run());
         }
     }
 
@@ -78,7 +90,21 @@ namespace CALNEFEN.Tests
 
             Host.Stop(second);
             Exception last = Record.Exception(() => api.GetHello(0));
-            return new[] { before, after, last.GetType().Name };
+
+            // A failover that found no server left does not stop the next start from testing them.
+            Host.Start(18772, "127.0.0.1");
+            new ConnectionTestAPI(false, "http://localhost:18771/", "http://127.0.0.1:18772/");
+            ServerInfoDetail again = ConnectionManager.GetActiveServer();
+            return new[] { before, after, last.GetType().Name, again == null ? "none" : again.ServerURI };
+        }
+    }
+
+    public class ProxyRun : MarshalByRefObject
+    {
+        public string Run()
+        {
+            Host.Start(18773);
+            return new ConnectionTestAPI(false, "http://localhost:18773/").GetHello(0);
         }
     }
 }

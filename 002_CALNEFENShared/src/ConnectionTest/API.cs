@@ -61,9 +61,7 @@ namespace CALNEFEN.Shared.ConnectionTest {
         public void CheckDataSet(DataSet dsData) {
             try {
 
-                // Registered under the name and description of GetDataSet, so tracking shows it as
-                // GetDataSet.
-                IConnectionTest channel = base.RegisterCall("GetDataSet", "Tests the ability of the system to gather datasets.");
+                IConnectionTest channel = base.RegisterCall("CheckDataSet", "Tests the ability of the system to update datasets.");
                 channel.CheckDataSet(dsData);
 
             }

@@ -67,13 +67,13 @@ namespace CALNEFEN.Shared.Utility
                 // we found a match, update the orig row
                 if (origRow != null)
                 {
-                    // A column is copied only if it is writable in the original and either table's
-                    // column passes the merge filter. Example: with MergeInclusive and dataColumns
-                    // holding only the column at index 2, only index 2 is copied.
+                    // A column is copied only if it is writable in the original and passes the
+                    // merge filter, where either table's column may stand in the list. Example: with
+                    // MergeInclusive and dataColumns holding only the column at index 2, only index 2
+                    // is copied.
                     for (int dataColumn = 0; dataColumn < origTable.Columns.Count; dataColumn++)
                         if (!origTable.Columns[dataColumn].ReadOnly && 
-                            (IsUpdateColumn(origTable.Columns[dataColumn], mergeType, dataColumns) ||
-                            IsUpdateColumn(updateTable.Columns[dataColumn], mergeType, dataColumns)))
+                            IsUpdateColumn(origTable.Columns[dataColumn], updateTable.Columns[dataColumn], mergeType, dataColumns))
                             origRow[dataColumn] = updateRow[dataColumn];
                 }
                 // a new row, add it
@@ -86,9 +86,10 @@ namespace CALNEFEN.Shared.Utility
                     // new row keep the update's identity.
                     AddRowToTable(ref origTbl, updateRow, true);
 
-                    // The added row is the last one in the table, since Rows.Add appends it.
+                    // The added row is the last one in the table, since Rows.Add appends it. Only
+                    // it is accepted: rows merged before it keep their changes.
                     origRow = origTable.Rows[origTable.Rows.Count - 1];
-                    origTbl.AcceptChanges();
+                    origRow.AcceptChanges();
                 }
 
                 // Children are reconciled for both matched and newly added rows, so a new parent
@@ -166,7 +167,6 @@ namespace CALNEFEN.Shared.Utility
                     {
                         // NewRow only creates a detached row; it is not added to the table here.
                         childOrigRows.Add(childOrigTbl.NewRow());
-                        childOrigTbl.AcceptChanges();
                     }
 
                     // deallocate the extra for what we need
@@ -184,13 +184,16 @@ namespace CALNEFEN.Shared.Utility
                     {
                         for (int dataColumn = 0; dataColumn < childOrigTbl.Columns.Count; dataColumn++)
                             if (!childOrigTbl.Columns[dataColumn].ReadOnly && 
-                                (IsUpdateColumn(childOrigTbl.Columns[dataColumn], mergeType, dataColumns) ||
-                                IsUpdateColumn(childUpdTbl.Columns[dataColumn], mergeType, dataColumns)))
+                                IsUpdateColumn(childOrigTbl.Columns[dataColumn], childUpdTbl.Columns[dataColumn], mergeType, dataColumns))
                                 childOrigRows[childRow][dataColumn] = childUpdRows[childRow][dataColumn];
 
-                        // A row allocated above joins the table once it holds the update's values.
+                        // A row allocated above joins the table once it holds the update's values,
+                        // and only it is accepted: rows merged before it keep their changes.
                         if (childOrigRows[childRow].RowState == DataRowState.Detached)
+                        {
                             childOrigTbl.Rows.Add(childOrigRows[childRow]);
+                            childOrigRows[childRow].AcceptChanges();
+                        }
 
                         for (int subChild = 0; subChild < childUpdTbl.ChildRelations.Count; subChild++)
                         {
@@ -253,12 +256,13 @@ namespace CALNEFEN.Shared.Utility
 
         /// <summary>
         /// MergeInclusive updates only the listed columns; MergeExclusive updates every column
-        /// except the listed ones. Any other merge type updates nothing.
+        /// except the listed ones. A column is listed when the original's or the update's is.
+        /// Any other merge type updates nothing.
         /// </summary>
-        private static bool IsUpdateColumn(DataColumn currColumn, MergeType mergeType, List<DataColumn> dataColumns)
+        private static bool IsUpdateColumn(DataColumn currColumn, DataColumn updateColumn, MergeType mergeType, List<DataColumn> dataColumns)
         {
             // only care about these in any case
-            bool isExclusive = dataColumns.Contains(currColumn);
+            bool isExclusive = dataColumns.Contains(currColumn) || dataColumns.Contains(updateColumn);
 
             return (mergeType == MergeType.MergeInclusive && isExclusive) ||
                     (mergeType == MergeType.MergeExclusive && !isExclusive);

@@ -128,90 +128,97 @@ namespace CALNEFEN.Shared.WCFTools {
             // get the current thread id - we will register the call with the current instance number
             string ThreadID = System.Threading.Thread.CurrentThread.ManagedThreadId.ToString();
 
-            // check for the existance of the dispatch call
-            if (_runningCalls.ContainsKey(ThreadID)) {
+            // Threads register and unregister on one object: the dictionary is touched under its
+            // lock.
+            lock (_runningCalls) {
 
-                // A record already exists for this thread: only a new channel to the current
-                // active server is built, and its retry count and failover flag are left as they
-                // are.
-                CallInfo Call = (CallInfo)_runningCalls[ThreadID];
+                // check for the existance of the dispatch call
+                if (_runningCalls.ContainsKey(ThreadID)) {
 
-                // check ActiveServer so we set the correct URI
-                string BaseURI = ConnectionManager.GetActiveServer().ServerURI;
-                Call.ActiveURI = BaseURI + '/' + _path;
+                    // A record already exists for this thread: only a new channel to the current
+                    // active server is built, and its retry count and failover flag are left as they
+                    // are.
+                    CallInfo Call = (CallInfo)_runningCalls[ThreadID];
 
-                // create the channel factory
-                ChannelFactory<T> _cf = new ChannelFactory<T>(GetBinding(BaseURI), Call.ActiveURI);
+                    // check ActiveServer so we set the correct URI
+                    string BaseURI = ConnectionManager.GetActiveServer().ServerURI;
+                    Call.ActiveURI = BaseURI + '/' + _path;
 
-                // add credentials if using a proxy host and store in call
-                if (_useProxy && (_proxyUser.Length > 0 || _proxyPass.Length > 0)) {
+                    // create the channel factory
+                    ChannelFactory<T> _cf = new ChannelFactory<T>(GetBinding(BaseURI), Call.ActiveURI);
 
-                    // The same pair is set for basic, Windows and digest credentials, so whichever
-                    // scheme the binding uses finds them.
-                    _cf.Credentials.UserName.UserName = _proxyUser;
-                    _cf.Credentials.UserName.Password = _proxyPass;
-                    _cf.Credentials.Windows.ClientCredential.UserName = _proxyUser;
-                    _cf.Credentials.Windows.ClientCredential.Password = _proxyPass;
-                    _cf.Credentials.HttpDigest.ClientCredential.UserName = _proxyUser;
-                    _cf.Credentials.HttpDigest.ClientCredential.Password = _proxyPass;
+                    // add credentials if using a proxy host and store in call
+                    if (_useProxy && (_proxyUser.Length > 0 || _proxyPass.Length > 0)) {
 
-                }
+                        // The same pair is set for basic, Windows and digest credentials, so whichever
+                        // scheme the binding uses finds them.
+                        _cf.Credentials.UserName.UserName = _proxyUser;
+                        _cf.Credentials.UserName.Password = _proxyPass;
+                        _cf.Credentials.Windows.ClientCredential.UserName = _proxyUser;
+                        _cf.Credentials.Windows.ClientCredential.Password = _proxyPass;
+                        _cf.Credentials.HttpDigest.ClientCredential.UserName = _proxyUser;
+                        _cf.Credentials.HttpDigest.ClientCredential.Password = _proxyPass;
 
-                // now, create the channel
-                T obj = _cf.CreateChannel();
-                // The channel is kept so that UnRegisterCall can close it and Dispose can abort
-                // it.
-                Call.Channel = ((IClientChannel)((object)(obj)));
-                return obj;
+                    }
 
-            }
-            else {
-
-                // register the running call
-                CallInfo Call = new CallInfo(Function, Description, ThreadID);
-                Call.UIWaitTime = new TimeSpan(0, 0, 0, 0, UIWaitTime);
-                Call.MaxRetryCount = _maxRetryCount;
-
-                // check ActiveServer so we set the correct URI
-                ServerInfoDetail server = ConnectionManager.GetActiveServer();
-                // With no active server the process is ended here.
-                if (server == null) System.Diagnostics.Process.GetCurrentProcess().Kill();
-
-                string BaseURI = server.ServerURI;
-                Call.ActiveURI = BaseURI + '/' + _path;
-
-                // create the channel factory
-                ChannelFactory<T> _cf = new ChannelFactory<T>(GetBinding(BaseURI), Call.ActiveURI);
-
-                // add credentials if using a proxy host and store in call
-                if (_useProxy && (_proxyUser.Length > 0 || _proxyPass.Length > 0)) {
-
-                    _cf.Credentials.UserName.UserName = _proxyUser;
-                    _cf.Credentials.UserName.Password = _proxyPass;
-                    _cf.Credentials.Windows.ClientCredential.UserName = _proxyUser;
-                    _cf.Credentials.Windows.ClientCredential.Password = _proxyPass;
-                    _cf.Credentials.HttpDigest.ClientCredential.UserName = _proxyUser;
-                    _cf.Credentials.HttpDigest.ClientCredential.Password = _proxyPass;
+                    // now, create the channel
+                    T obj = _cf.CreateChannel();
+                    // The channel is kept so that UnRegisterCall can close it and Dispose can abort
+                    // it; the one of the failed try before it is aborted here.
+                    Call.Channel.Abort();
+                    Call.Channel = ((IClientChannel)((object)(obj)));
+                    return obj;
 
                 }
+                else {
 
-                // now, create the channel
-                T obj = _cf.CreateChannel();
-                Call.Channel = ((IClientChannel)((object)(obj)));
-                Call.ShowUI = _canShowUI;
+                    // register the running call
+                    CallInfo Call = new CallInfo(Function, Description, ThreadID);
+                    Call.UIWaitTime = new TimeSpan(0, 0, 0, 0, UIWaitTime);
+                    Call.MaxRetryCount = _maxRetryCount;
 
-                // add the call and show it in the tracking UI
-                _runningCalls.Add(ThreadID, Call);
-                CALNEFEN.Shared.WCFTools.CallTrack.AddTrackedCall(Call);
+                    // check ActiveServer so we set the correct URI
+                    ServerInfoDetail server = ConnectionManager.GetActiveServer();
+                    // With no active server the process is ended here.
+                    if (server == null) System.Diagnostics.Process.GetCurrentProcess().Kill();
 
-                return obj;
+                    string BaseURI = server.ServerURI;
+                    Call.ActiveURI = BaseURI + '/' + _path;
+
+                    // create the channel factory
+                    ChannelFactory<T> _cf = new ChannelFactory<T>(GetBinding(BaseURI), Call.ActiveURI);
+
+                    // add credentials if using a proxy host and store in call
+                    if (_useProxy && (_proxyUser.Length > 0 || _proxyPass.Length > 0)) {
+
+                        _cf.Credentials.UserName.UserName = _proxyUser;
+                        _cf.Credentials.UserName.Password = _proxyPass;
+                        _cf.Credentials.Windows.ClientCredential.UserName = _proxyUser;
+                        _cf.Credentials.Windows.ClientCredential.Password = _proxyPass;
+                        _cf.Credentials.HttpDigest.ClientCredential.UserName = _proxyUser;
+                        _cf.Credentials.HttpDigest.ClientCredential.Password = _proxyPass;
+
+                    }
+
+                    // now, create the channel
+                    T obj = _cf.CreateChannel();
+                    Call.Channel = ((IClientChannel)((object)(obj)));
+                    Call.ShowUI = _canShowUI;
+
+                    // add the call and show it in the tracking UI
+                    _runningCalls.Add(ThreadID, Call);
+                    CALNEFEN.Shared.WCFTools.CallTrack.AddTrackedCall(Call);
+
+                    return obj;
+
+                }
 
             }
 
         }
         public void UnRegisterCall() {
-            // Registration and Retry touch the dictionary without taking this lock, so the lock
-            // only orders unregistrations against each other.
+            // Registration and Retry take this lock too, so no two threads touch the dictionary at
+            // once.
             lock (_runningCalls) {
 
                 string ThreadID = System.Threading.Thread.CurrentThread.ManagedThreadId.ToString();
@@ -223,7 +230,7 @@ namespace CALNEFEN.Shared.WCFTools {
                     // Close can throw on a faulted channel; the record is still removed so the
                     // next call on this thread starts fresh.
                     try { Call.Channel.Close(); }
-                    catch { }; //can't do anything if the service call fails to close
+                    catch { Call.Channel.Abort(); }; //a channel that fails to close is aborted
 
                     System.GC.Collect();
                     _runningCalls.Remove(ThreadID);
@@ -279,7 +286,8 @@ namespace CALNEFEN.Shared.WCFTools {
             // get the current thread id to look up the CallInfo data
             string ThreadID = System.Threading.Thread.CurrentThread.ManagedThreadId.ToString();
             // Throws KeyNotFoundException if this thread has no registered call.
-            CallInfo Call = (CallInfo)_runningCalls[ThreadID];
+            CallInfo Call;
+            lock (_runningCalls) Call = (CallInfo)_runningCalls[ThreadID];
 
             // retry w/ the same server
             if (Call.RetryCount < _maxRetryCount) Call.RetryCount++;

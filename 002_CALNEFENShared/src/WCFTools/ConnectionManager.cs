@@ -165,6 +165,8 @@ namespace CALNEFEN.Shared.WCFTools
                 {
                     while (true)
                     {
+                        // Names the server being tested, which the waiting dialog shows.
+                        _currentTryServer = chosenInfo.ServerURI;
                         _activeBinding = ConnectionTest.TestServer(chosenInfo);
 
                         if (_activeBinding != null)
@@ -184,16 +186,13 @@ namespace CALNEFEN.Shared.WCFTools
                             if (chosenInfo == firstServer)
                                 throw new ApplicationException("Communication to all servers failed.  Please check connection and/or firewall settings. (" + ReasonFailed + ")");
                         }
-
-                        // Reached only after a failed test, so this names the next server to be
-                        // tried, which the waiting dialog shows.
-                        _currentTryServer = chosenInfo.ServerURI;
                     }
                 }
-                _isInFailover = false;
             }
             finally
             {
+                // A failover that throws ends too, so that a later one tests the servers again.
+                _isInFailover = false;
                 // Pairs with Monitor.Enter above. The waiting branch returns before the try and
                 // never entered the monitor.
                 Monitor.Exit(_lockObject);

@@ -145,7 +145,9 @@ namespace CALNEFEN.Shared.WCFTools
                         break;
                 }
 
-                httpBinding.Security.Mode = SecurityMode.Transport;
+                // Transport security asks for https: a plain http server keeps None.
+                if (Secure)
+                    httpBinding.Security.Mode = SecurityMode.Transport;
             }
             else
             {
@@ -238,7 +240,8 @@ namespace CALNEFEN.Shared.WCFTools
             finally
             {
                 try { ((IClientChannel)serverInstance).Close(); }
-                catch { }
+                catch { ((IClientChannel)serverInstance).Abort(); }
+                serverFactory.Abort();
             }
         }
 
