@@ -72,6 +72,7 @@ namespace CALNEFEN.Tests
             AppDomain domain = AppDomain.CreateDomain("proxy", null, setup);
             ProxyRun run = (ProxyRun)domain.CreateInstanceAndUnwrap(typeof(ProxyRun).Assembly.FullName, typeof(ProxyRun).FullName);
             Assert.Contains("Hello", run.Run());
+            File.Delete(config);
         }
     }
 

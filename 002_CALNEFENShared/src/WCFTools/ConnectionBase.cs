@@ -164,7 +164,7 @@ namespace CALNEFEN.Shared.WCFTools {
                     // now, create the channel
                     T obj = _cf.CreateChannel();
                     // The channel is kept so that UnRegisterCall can close it and Dispose can abort
-                    // it; the one of the failed try before it is aborted here.
+                    // it. The channel of the failed try that it replaces is aborted first.
                     Call.Channel.Abort();
                     Call.Channel = ((IClientChannel)((object)(obj)));
                     return obj;
