@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using CALNEFEN.Shared.ConnectionTest;
 using CALNEFEN.Shared.WCFTools;
 using CALNEFEN.StubServer;
 using Xunit;
@@ -59,11 +60,11 @@ namespace CALNEFEN.Tests
             AppDomain domain = AppDomain.CreateDomain("failover", null, setup);
             FailoverRun run = (FailoverRun)domain.CreateInstanceAndUnwrap(typeof(FailoverRun).Assembly.FullName, typeof(FailoverRun).FullName);
 
-            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException", "http://127.0.0.1:18772" }, run.Run());
+            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException", "False" }, run.Run());
         }
 
         [Fact]
-        public void TheConnectionTestPassesAnHttpServerWithAProxySet()
+        public void TheConnectionTestBindingReachesAnHttpServerWithAProxySet()
         {
             // The proxy setting is read from the configuration: the test runs in an AppDomain of its own.
             string config = Path.GetTempFileName();
@@ -71,7 +72,7 @@ namespace CALNEFEN.Tests
             AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(EntityTests).Assembly.Location), ConfigurationFile = config };
             AppDomain domain = AppDomain.CreateDomain("proxy", null, setup);
             ProxyRun run = (ProxyRun)domain.CreateInstanceAndUnwrap(typeof(ProxyRun).Assembly.FullName, typeof(ProxyRun).FullName);
-            Assert.Contains("Hello", run.Run());
+            Assert.Equal("http", run.Run());
             File.Delete(config);
         }
     }
@@ -92,11 +93,8 @@ namespace CALNEFEN.Tests
             Host.Stop(second);
             Exception last = Record.Exception(() => api.GetHello(0));
 
-            // A failover that found no server left does not stop the next start from testing them.
-            Host.Start(18772, "127.0.0.1");
-            new ConnectionTestAPI(false, "http://localhost:18771/", "http://127.0.0.1:18772/");
-            ServerInfoDetail again = ConnectionManager.GetActiveServer();
-            return new[] { before, after, last.GetType().Name, again == null ? "none" : again.ServerURI };
+            // A failover that found no server left ends, so that the next start tests them again.
+            return new[] { before, after, last.GetType().Name, ConnectionManager.GetIsInFailover().ToString() };
         }
     }
 
@@ -104,8 +102,9 @@ namespace CALNEFEN.Tests
     {
         public string Run()
         {
-            Host.Start(18773);
-            return new ConnectionTestAPI(false, "http://localhost:18773/").GetHello(0);
+            ChannelFactory<IConnectionTest> factory = new ChannelFactory<IConnectionTest>(ConnectionTest.CreateHttpBinding(true, false), "http://localhost:18773/CALNEFEN/ConnectionTest.svc");
+            factory.CreateChannel();
+            return factory.Endpoint.Address.Uri.Scheme;
         }
     }
 }

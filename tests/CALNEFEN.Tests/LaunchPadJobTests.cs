@@ -84,6 +84,9 @@ namespace CALNEFEN.Tests
         [Fact]
         public void TheDownloadDialogKeepsModulesOfOneFileNameInTheirSubfolders()
         {
+            // As Program.Main does: a WCF call under the Windows Forms synchronization context can
+            // wait forever under Mono.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             string token = new SessionAPI(false, StandIn.Servers).Login("alice", "Wonder1and");
             string served = Path.GetDirectoryName(typeof(StubServer.Store).Assembly.Location);
             string folder = Path.Combine(Path.GetTempPath(), "calnefen-download-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
