@@ -52,28 +52,33 @@ namespace CALNEFEN.Tests
             Assert.Contains("unexpected", Assert.ThrowsAny<FaultException>(() => api.CheckErrors2()).Message);
         }
 
+        // ConnectionManager and the settings are static: the failover and the proxy setting run in
+        // an AppDomain of their own, one for both, as a further one made Mono's sockets flaky here.
+        static readonly AppDomain Isolated = CreateIsolated();
+
+        static AppDomain CreateIsolated()
+        {
+            string config = Path.Combine(Path.GetTempPath(), "calnefen-tests-proxy.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"ProxyServer\" value=\"http://localhost:18773/\" /><add key=\"ProxyAuthType\" value=\"0\" /></appSettings></configuration>");
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(EntityTests).Assembly.Location), ConfigurationFile = config };
+            return AppDomain.CreateDomain("isolated", null, setup);
+        }
+
+        static T InIsolated<T>()
+        {
+            return (T)Isolated.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
+        }
+
         [Fact]
         public void ACallFailsOverToTheSecondServerAndFailsWhenNoneIsLeft()
         {
-            // ConnectionManager is static: the failover runs in an AppDomain of its own.
-            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(EntityTests).Assembly.Location) };
-            AppDomain domain = AppDomain.CreateDomain("failover", null, setup);
-            FailoverRun run = (FailoverRun)domain.CreateInstanceAndUnwrap(typeof(FailoverRun).Assembly.FullName, typeof(FailoverRun).FullName);
-
-            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException", "False" }, run.Run());
+            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException", "False" }, InIsolated<FailoverRun>().Run());
         }
 
         [Fact]
         public void TheConnectionTestBindingReachesAnHttpServerWithAProxySet()
         {
-            // The proxy setting is read from the configuration: the test runs in an AppDomain of its own.
-            string config = Path.GetTempFileName();
-            File.WriteAllText(config, "<configuration><appSettings><add key=\"ProxyServer\" value=\"http://localhost:18773/\" /><add key=\"ProxyAuthType\" value=\"0\" /></appSettings></configuration>");
-            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(EntityTests).Assembly.Location), ConfigurationFile = config };
-            AppDomain domain = AppDomain.CreateDomain("proxy", null, setup);
-            ProxyRun run = (ProxyRun)domain.CreateInstanceAndUnwrap(typeof(ProxyRun).Assembly.FullName, typeof(ProxyRun).FullName);
-            Assert.Equal("http", run.Run());
-            File.Delete(config);
+            Assert.Equal("http", InIsolated<ProxyRun>().Run());
         }
     }
 
