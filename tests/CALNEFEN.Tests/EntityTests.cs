@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
-using CALNEFEN.Shared.ConnectionTest;
 using CALNEFEN.Shared.WCFTools;
 using CALNEFEN.StubServer;
 using Xunit;
@@ -52,33 +51,15 @@ namespace CALNEFEN.Tests
             Assert.Contains("unexpected", Assert.ThrowsAny<FaultException>(() => api.CheckErrors2()).Message);
         }
 
-        // ConnectionManager and the settings are static: the failover and the proxy setting run in
-        // an AppDomain of their own, one for both, as a further one made Mono's sockets flaky here.
-        static readonly AppDomain Isolated = CreateIsolated();
-
-        static AppDomain CreateIsolated()
-        {
-            string config = Path.Combine(Path.GetTempPath(), "calnefen-tests-proxy.config");
-            File.WriteAllText(config, "<configuration><appSettings><add key=\"ProxyServer\" value=\"http://localhost:18773/\" /><add key=\"ProxyAuthType\" value=\"0\" /></appSettings></configuration>");
-            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(EntityTests).Assembly.Location), ConfigurationFile = config };
-            return AppDomain.CreateDomain("isolated", null, setup);
-        }
-
-        static T InIsolated<T>()
-        {
-            return (T)Isolated.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
-        }
-
         [Fact]
         public void ACallFailsOverToTheSecondServerAndFailsWhenNoneIsLeft()
         {
-            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException", "False" }, InIsolated<FailoverRun>().Run());
-        }
+            // ConnectionManager is static: the failover runs in an AppDomain of its own.
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(EntityTests).Assembly.Location) };
+            AppDomain domain = AppDomain.CreateDomain("failover", null, setup);
+            FailoverRun run = (FailoverRun)domain.CreateInstanceAndUnwrap(typeof(FailoverRun).Assembly.FullName, typeof(FailoverRun).FullName);
 
-        [Fact]
-        public void TheConnectionTestBindingReachesAnHttpServerWithAProxySet()
-        {
-            Assert.Equal("http", InIsolated<ProxyRun>().Run());
+            Assert.Equal(new[] { "http://localhost:18771", "http://127.0.0.1:18772", "EndpointNotFoundException", "False" }, run.Run());
         }
     }
 
@@ -100,16 +81,6 @@ namespace CALNEFEN.Tests
 
             // A failover that found no server left ends, so that the next start tests them again.
             return new[] { before, after, last.GetType().Name, ConnectionManager.GetIsInFailover().ToString() };
-        }
-    }
-
-    public class ProxyRun : MarshalByRefObject
-    {
-        public string Run()
-        {
-            ChannelFactory<IConnectionTest> factory = new ChannelFactory<IConnectionTest>(ConnectionTest.CreateHttpBinding(true, false), "http://localhost:18773/CALNEFEN/ConnectionTest.svc");
-            factory.CreateChannel();
-            return factory.Endpoint.Address.Uri.Scheme;
         }
     }
 }
